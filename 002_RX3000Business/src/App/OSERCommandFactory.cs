@@ -400,8 +400,8 @@ namespace RX3000.Business.App
         /// <summary>
         /// Checks the reply in ByteInBuffer against the last command set up and stores its result;
         /// trueSize is the received byte count, and the last of those bytes is left out of
-        /// unstuffing. Framing and command mismatches throw ArgumentException, while a failed CRC
-        /// check skips the payload shift but still reaches the result switch.
+        /// unstuffing. Framing and command mismatches and a failed CRC check throw
+        /// ArgumentException.
         /// </summary>
         public void ProcessOSERCommandResponse(int trueSize)
         {
@@ -428,6 +428,8 @@ namespace RX3000.Business.App
                 try { _ResponseLength = _PreprocResponseData(ByteInBuffer, _DATA_START_POS, iUnstuffedSize); }
                 catch (ArgumentException ex) { _ResponseLength = 0; throw new Exception(ex.Message); }
             }
+            else
+                throw new ArgumentException("Invalid CRC");
 
             OSERCMD lastCmd = _lastOSERCommand;
             switch (lastCmd)

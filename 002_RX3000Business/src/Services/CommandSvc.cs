@@ -12,7 +12,7 @@ using System.Linq;
 
 namespace RX3000.Business.Services
 {
-    public class CommandSvc : ICommandSvc, IIoCComponent
+    public partial class CommandSvc : ICommandSvc, IIoCComponent
     {
         public bool SuppressReporting{ get; set; }
 

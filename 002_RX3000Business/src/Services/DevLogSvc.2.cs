@@ -25,7 +25,7 @@ namespace RX3000.Business.Services
     }
 
     [IoCSingleton]
-    public class DevlogSvc : IDevlogSvc
+    public partial class DevlogSvc : IDevlogSvc
     {
         /// <summary>
         /// Both overloads build the same report; this one reads the whole dump.
@@ -99,17 +99,15 @@ namespace RX3000.Business.Services
 
             using (var memFile = new MemoryStream(devlogBytes.ToArray()))
             {
-                // SetLength cuts the last offset bytes off the end of the stream, so with 86 bytes
-                // and offset 4 the reader sees 82. An offset larger than the dump makes the length
-                // negative and throws before the try block, so no file is written.
-                memFile.SetLength(memFile.Length - offset);
+                // The reader starts at offset, so with 86 bytes and offset 4 it sees the last 82.
+                memFile.Position = offset;
 
                 using (var br = new BinaryReader(memFile))
                 {
                     var sb = new StringBuilder();
                     try
                     {
-                        // The count printed is the untrimmed size and includes the bytes cut off
+                        // The count printed is the whole size and includes the bytes skipped
                         // above.
                         sb.AppendLine(string.Format("Bytes in Devlog: {0}", devlogBytes.Count()));
 

@@ -12,7 +12,7 @@ using System.Threading;
 
 namespace RX3000.Business.Services
 {
-    public class ProgrammingSvc : IProgrammingSvc, IIoCComponent
+    public partial class ProgrammingSvc : IProgrammingSvc, IIoCComponent
     {
         /// <summary>
         /// Reads the whole file; length, count and lengthCopy all receive its size in bytes.
