@@ -9,7 +9,7 @@ using Newtonsoft.Json;
 
 namespace RX3000.Business.TransferFunctions
 {
-    public class XferData
+    public partial class XferData
     {
         /// <summary>
         /// Corresponds to XferFunctionTable.native_high, which is an unspecified unit, but can be thought of as volts for Analog Input IO devices,
@@ -36,13 +36,6 @@ namespace RX3000.Business.TransferFunctions
         /// Corresponds to XferFunctionTable.sample_bits
         /// </summary>
         public byte sampleBits { get; set; }
-
-        /// <summary>
-        /// This object is deserialized from the XferFunctionCalculator library's contents in JSON-format. As such, it has to have a public default, parameterless
-        /// constructor so that Newtonsoft.Json can create it during deserialization.
-        /// </summary>
-        public XferData()
-        { }
 
         /// <summary>
         /// Used for scaled transfer functions

@@ -267,7 +267,7 @@ namespace RX3000.Business.TransferFunctions
             // Integer digits are fixed at 0 here. The base precision comes from the sample bits
             // and the design-limit span, and the formatter's first rounding value becomes
             // roundingValue.
-            double basePrecision = PrecisionUtilities.calculateBasePrecision(NumSampleBits, designLimitLow, designLimitHigh);
+            int basePrecision = PrecisionUtilities.calculateBasePrecision(NumSampleBits, designLimitLow, designLimitHigh);
             DataFormatter f = PrecisionUtilities.createValuePattAndRoundingVal(basePrecision, integerDigits);
             double roundingValue;
             if (f != null)

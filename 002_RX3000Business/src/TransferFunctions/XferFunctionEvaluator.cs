@@ -84,7 +84,7 @@ namespace RX3000.Business.TransferFunctions
 
     }
 
-    public class XferData
+    public partial class XferData
     {
         /// <summary>
         /// Entry i here matches entry i of _types, because add appends to both.
@@ -93,6 +93,9 @@ namespace RX3000.Business.TransferFunctions
 
         readonly List<string> _types;
 
+        /// <summary>
+        /// Newtonsoft.Json creates every XferData through this public parameterless constructor.
+        /// </summary>
         public XferData()
         {
             _xfers = new List<XferCoef>();

@@ -9,7 +9,6 @@
  * by all later calls.
  */
 using RX3000.Business.Models;
-using RX3000.Core.Extentions;
 using RX3000.ProtoBuf.DTO;
 using System;
 using System.Collections.Generic;
@@ -168,7 +167,7 @@ namespace RX3000.Business.TransferFunctions
             // Smart sensors always take the OBUS branch, even when the product has no records.
             // Other sensors take the type of the first record in the list, and an empty list keeps
             // UNKNOWN and ends in the exception below.
-            if(sensorInfo.SensorType  == SensorType.SmartSensor) 
+            if(sensorInfo.SensorType  == SensorType.OBUS_SENSOR) 
             { 
                 transferType = TransferFunctionType.OBUS;
             }
@@ -214,9 +213,9 @@ namespace RX3000.Business.TransferFunctions
                 {TransferFunctionLibrary.TransferFunctions.RAW_VOLTAGE_0_33, 41.04561496 },
             };
 
-            if (sensorInfo.SensorType == SensorType.AnalogExternal && sensorInfo.Enabled == true)
+            if (sensorInfo.SensorType == SensorType.ANALOG_SENSOR && sensorInfo.Enabled == true)
             {
-                if (sensorInfo.AnalogSensorMode == SensorDtoAnalogSensorMode.Voltage)
+                if (sensorInfo.AnalogSensorMode == SensorDtoAnalogSensorMode.VOLTAGE)
                 {
 
                     foreach (KeyValuePair<TransferFunctionLibrary.TransferFunctions, double> transferFunction in analogThresholdMap)
@@ -232,7 +231,7 @@ namespace RX3000.Business.TransferFunctions
                     }
 
                 }
-                else if (sensorInfo.AnalogSensorMode == SensorDtoAnalogSensorMode.Current)
+                else if (sensorInfo.AnalogSensorMode == SensorDtoAnalogSensorMode.CURRENT)
                 {
                     // Current mode ignores the maximum: every enabled current-mode sensor gets the
                     // single RAW_CURRENT_0_20 record.
@@ -506,7 +505,7 @@ namespace RX3000.Business.TransferFunctions
                 }
                 // Only external analog sensors whose trimmed code contains CVIAMODEL share the
                 // generic EXT-ANALOG key, and the check is case-sensitive.
-                if (sensor.SensorType == SensorType.AnalogExternal && retval.Contains("CVIAMODEL")) { 
+                if (sensor.SensorType == SensorType.ANALOG_SENSOR && retval.Contains("CVIAMODEL")) { 
                     return "EXT-ANALOG";
                 }
 
