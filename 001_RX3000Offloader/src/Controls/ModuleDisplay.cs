@@ -26,7 +26,7 @@ namespace RX3000_Offloader.Controls
 
         private ComponentStatus _deviceModuleStatus;
         /// <summary>
-        /// Colour is chosen only when a status is assigned. Green needs both Normal status and
+        /// Colour is chosen only when a status is assigned. Green needs both PRESENT status and
         /// DeviceModuleIsSet true, and any other case resets the defaults. Changing
         /// DeviceModuleIsSet afterwards does not repaint, so set it before the status.
         /// </summary>
@@ -36,7 +36,7 @@ namespace RX3000_Offloader.Controls
             set 
             {
                 _deviceModuleStatus = value;
-                if ((_deviceModuleStatus == ComponentStatus.Normal)&&(DeviceModuleIsSet))
+                if ((_deviceModuleStatus == ComponentStatus.PRESENT)&&(DeviceModuleIsSet))
                 {
                     NameLbl.DisplayGood();
                     InfoLbl.DisplayGood();
