@@ -43,11 +43,11 @@ public sealed class BlockHeader : pb::GeneratedMessage<BlockHeader, BlockHeader.
   }
   
   public static pbd::MessageDescriptor Descriptor {
-    get { return global::HOBO.internal__static_BlockHeader__Descriptor; }
+    get { return global::Proto.HOBO.internal__static_BlockHeader__Descriptor; }
   }
   
   protected override pb::FieldAccess.FieldAccessorTable<BlockHeader, BlockHeader.Builder> InternalFieldAccessors {
-    get { return global::HOBO.internal__static_BlockHeader__FieldAccessorTable; }
+    get { return global::Proto.HOBO.internal__static_BlockHeader__FieldAccessorTable; }
   }
   
   public const int WrapCountFieldNumber = 1;
@@ -241,7 +241,7 @@ public sealed class BlockHeader : pb::GeneratedMessage<BlockHeader, BlockHeader.
   static BlockHeader() {
     // Reading HOBO.Descriptor and discarding the comparison forces HOBO's static initialisation to
     // run when BlockHeader's type initialiser runs.
-    object.ReferenceEquals(global::HOBO.Descriptor, null);
+    object.ReferenceEquals(global::Proto.HOBO.Descriptor, null);
   }
   
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -70,9 +70,9 @@ namespace Proto {
     /// RegisterAllExtensions.
     /// </summary>
     internal static pbd::MessageDescriptor internal__static_GetSensorHeaderResp__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::GetSensorHeaderResp, global::GetSensorHeaderResp.Builder> internal__static_GetSensorHeaderResp__FieldAccessorTable;
+    internal static pb::FieldAccess.FieldAccessorTable<global::RX3000.ProtoBuf.GetSensorHeaderResp, global::RX3000.ProtoBuf.GetSensorHeaderResp.Builder> internal__static_GetSensorHeaderResp__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_GetRelayStateResp__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::GetRelayStateResp, global::GetRelayStateResp.Builder> internal__static_GetRelayStateResp__FieldAccessorTable;
+    internal static pb::FieldAccess.FieldAccessorTable<global::RX3000.ProtoBuf.GetRelayStateResp, global::RX3000.ProtoBuf.GetRelayStateResp.Builder> internal__static_GetRelayStateResp__FieldAccessorTable;
     /// <summary>
     /// This is the descriptor for the response envelope. Its accessor names show that it can carry
     /// a session-open result, an operation status, repeated errors, and sensor-header, relay-state
@@ -102,11 +102,11 @@ namespace Proto {
     /// node.
     /// </summary>
     internal static pbd::MessageDescriptor internal__static_SrwState__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::SrwState, global::SrwState.Builder> internal__static_SrwState__FieldAccessorTable;
+    internal static pb::FieldAccess.FieldAccessorTable<global::Proto.SrwState, global::Proto.SrwState.Builder> internal__static_SrwState__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_GetSrwStateCmd__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::GetSrwStateCmd, global::GetSrwStateCmd.Builder> internal__static_GetSrwStateCmd__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_GetSrwStateResp__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::GetSrwStateResp, global::GetSrwStateResp.Builder> internal__static_GetSrwStateResp__FieldAccessorTable;
+    internal static pb::FieldAccess.FieldAccessorTable<global::Proto.GetSrwStateResp, global::Proto.GetSrwStateResp.Builder> internal__static_GetSrwStateResp__FieldAccessorTable;
     /// <summary>
     /// This is the last message pair. Its descriptor sits at index 28, so the file describes 29
     /// message types in all.
@@ -416,11 +416,11 @@ namespace Proto {
         // appears as a field of CommandResponse rather than as an extension of Command.
         internal__static_GetSensorHeaderResp__Descriptor = Descriptor.MessageTypes[18];
         internal__static_GetSensorHeaderResp__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<global::GetSensorHeaderResp, global::GetSensorHeaderResp.Builder>(internal__static_GetSensorHeaderResp__Descriptor,
+            new pb::FieldAccess.FieldAccessorTable<global::RX3000.ProtoBuf.GetSensorHeaderResp, global::RX3000.ProtoBuf.GetSensorHeaderResp.Builder>(internal__static_GetSensorHeaderResp__Descriptor,
                 new string[] { "Uid", "Header", });
         internal__static_GetRelayStateResp__Descriptor = Descriptor.MessageTypes[19];
         internal__static_GetRelayStateResp__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<global::GetRelayStateResp, global::GetRelayStateResp.Builder>(internal__static_GetRelayStateResp__Descriptor,
+            new pb::FieldAccess.FieldAccessorTable<global::RX3000.ProtoBuf.GetRelayStateResp, global::RX3000.ProtoBuf.GetRelayStateResp.Builder>(internal__static_GetRelayStateResp__Descriptor,
                 new string[] { "Uid", "State", });
         // The six names are the optional parts of one reply. That lets one envelope type report a
         // status, errors and any of the command-specific results.
@@ -450,7 +450,7 @@ namespace Proto {
         // table fail.
         internal__static_SrwState__Descriptor = Descriptor.MessageTypes[25];
         internal__static_SrwState__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<global::SrwState, global::SrwState.Builder>(internal__static_SrwState__Descriptor,
+            new pb::FieldAccess.FieldAccessorTable<global::Proto.SrwState, global::Proto.SrwState.Builder>(internal__static_SrwState__Descriptor,
                 new string[] { "Uid", "MacAddress", "RoutingRank", "Neighbor", "LastMessageTime", "NumDesyncs", "NumResets", "NumTXLinksToParent", "NumRXLinksFromParent", "NumTXLinksToChildren", "NumRXLinksFromChildren", "HighWatermarkSchedulerTasks", "LastResetReason", "HighWatermarkSchedulerQueue", "RadioDutyCycle", "ParentSwaps", "Throughput", "PotentialParent", "LastUpdateTimeInEpoch", "TotalOfflineTime", "MaxOfflineEventTime", "NumAsserts", "Uptime", "NetworkStateTime", "NetworkState", });
         // GetSrwStateCmd at index 26 is the last command type. It takes GetAll, Uid and
         // ParentsOnly, and unlike the types either side of it, it gets an extension.
@@ -463,7 +463,7 @@ namespace Proto {
         global::GetSrwStateCmd.GetSrwState = pb::GeneratedSingleExtension<global::GetSrwStateCmd>.CreateInstance(global::GetSrwStateCmd.Descriptor.Extensions[0]);
         internal__static_GetSrwStateResp__Descriptor = Descriptor.MessageTypes[27];
         internal__static_GetSrwStateResp__FieldAccessorTable =
-            new pb::FieldAccess.FieldAccessorTable<global::GetSrwStateResp, global::GetSrwStateResp.Builder>(internal__static_GetSrwStateResp__Descriptor,
+            new pb::FieldAccess.FieldAccessorTable<global::Proto.GetSrwStateResp, global::Proto.GetSrwStateResp.Builder>(internal__static_GetSrwStateResp__Descriptor,
                 new string[] { "OpStatus", "Error", "SrwState", });
         // SessionOpenResp at index 28 is the last message type. Its eighteen names cover station
         // state, serial number, model, connection type, DFP values, the RSSI value, suspend mode
@@ -482,7 +482,7 @@ namespace Proto {
       // the serialized descriptor depends on, in its declared order, or building fails.
       pbd::FileDescriptor.InternalBuildGeneratedFileFrom(descriptorData,
           new pbd::FileDescriptor[] {
-          global::Proto.Config.Descriptor, global::Proto.Alarm.Descriptor, global::Proto.Relay32.Descriptor, 
+          global::Config.Descriptor, global::Proto.Alarm.Descriptor, global::Proto.Relay32.Descriptor, 
           }, assigner);
     }
     #endregion

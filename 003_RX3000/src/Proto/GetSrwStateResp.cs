@@ -41,20 +41,20 @@ namespace Proto {
       get { return hasOpStatus; }
     }
 
-    private global::Proto.OperationStatus opStatus_ = global::Proto.OperationStatus.SUCCESS;
-    public global::Proto.OperationStatus OpStatus {
+    private global::OperationStatus opStatus_ = global::OperationStatus.SUCCESS;
+    public global::OperationStatus OpStatus {
       get { return opStatus_; }
     }
     
     public const int ErrorFieldNumber = 2;
-    private pbc::PopsicleList<global::Proto.ErrorResponse> error_ = new pbc::PopsicleList<global::Proto.ErrorResponse>();
-    public scg::IList<global::Proto.ErrorResponse> ErrorList {
+    private pbc::PopsicleList<global::ErrorResponse> error_ = new pbc::PopsicleList<global::ErrorResponse>();
+    public scg::IList<global::ErrorResponse> ErrorList {
       get { return error_; }
     }
     public int ErrorCount {
       get { return error_.Count; }
     }
-    public global::Proto.ErrorResponse GetError(int index) {
+    public global::ErrorResponse GetError(int index) {
       return error_[index];
     }
     
@@ -108,7 +108,7 @@ namespace Proto {
       if (hasOpStatus) {
         size += pb::CodedOutputStream.ComputeEnumSize(1, (int) OpStatus);
       }
-      foreach (global::Proto.ErrorResponse element in ErrorList) {
+      foreach (global::ErrorResponse element in ErrorList) {
         size += pb::CodedOutputStream.ComputeMessageSize(2, element);
       }
       foreach (global::Proto.SrwState element in SrwStateList) {
@@ -309,7 +309,7 @@ namespace Proto {
               break;
             }
             case 18: {
-              input.ReadMessageArray(tag, field_name, result.error_, global::Proto.ErrorResponse.DefaultInstance, extensionRegistry);
+              input.ReadMessageArray(tag, field_name, result.error_, global::ErrorResponse.DefaultInstance, extensionRegistry);
               break;
             }
             case 26: {
@@ -328,11 +328,11 @@ namespace Proto {
       public bool HasOpStatus {
         get { return result.hasOpStatus; }
       }
-      public global::Proto.OperationStatus OpStatus {
+      public global::OperationStatus OpStatus {
         get { return result.OpStatus; }
         set { SetOpStatus(value); }
       }
-      public Builder SetOpStatus(global::Proto.OperationStatus value) {
+      public Builder SetOpStatus(global::OperationStatus value) {
         PrepareBuilder();
         result.hasOpStatus = true;
         result.opStatus_ = value;
@@ -341,44 +341,44 @@ namespace Proto {
       public Builder ClearOpStatus() {
         PrepareBuilder();
         result.hasOpStatus = false;
-        result.opStatus_ = global::Proto.OperationStatus.SUCCESS;
+        result.opStatus_ = global::OperationStatus.SUCCESS;
         return this;
       }
       
-      public pbc::IPopsicleList<global::Proto.ErrorResponse> ErrorList {
+      public pbc::IPopsicleList<global::ErrorResponse> ErrorList {
         get { return PrepareBuilder().error_; }
       }
       public int ErrorCount {
         get { return result.ErrorCount; }
       }
-      public global::Proto.ErrorResponse GetError(int index) {
+      public global::ErrorResponse GetError(int index) {
         return result.GetError(index);
       }
-      public Builder SetError(int index, global::Proto.ErrorResponse value) {
+      public Builder SetError(int index, global::ErrorResponse value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.error_[index] = value;
         return this;
       }
-      public Builder SetError(int index, global::Proto.ErrorResponse.Builder builderForValue) {
+      public Builder SetError(int index, global::ErrorResponse.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.error_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddError(global::Proto.ErrorResponse value) {
+      public Builder AddError(global::ErrorResponse value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.error_.Add(value);
         return this;
       }
-      public Builder AddError(global::Proto.ErrorResponse.Builder builderForValue) {
+      public Builder AddError(global::ErrorResponse.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.error_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeError(scg::IEnumerable<global::Proto.ErrorResponse> values) {
+      public Builder AddRangeError(scg::IEnumerable<global::ErrorResponse> values) {
         PrepareBuilder();
         result.error_.Add(values);
         return this;

@@ -90,7 +90,7 @@ namespace RX3000.ProtoBuf
         {
             get
             {
-                return RX3000.ProtoBuf.Proto.Command.internal__static_GetRelayStateResp__Descriptor;
+                return global::Proto.Command.internal__static_GetRelayStateResp__Descriptor;
             }
         }
 
@@ -98,7 +98,7 @@ namespace RX3000.ProtoBuf
         {
             get
             {
-                return RX3000.ProtoBuf.Proto.Command.internal__static_GetRelayStateResp__FieldAccessorTable;
+                return global::Proto.Command.internal__static_GetRelayStateResp__FieldAccessorTable;
             }
         }
 

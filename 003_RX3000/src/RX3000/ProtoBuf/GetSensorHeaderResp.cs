@@ -92,7 +92,7 @@ namespace RX3000.ProtoBuf
         {
             get
             {
-                return RX3000.ProtoBuf.Proto.Command.internal__static_GetSensorHeaderResp__Descriptor;
+                return global::Proto.Command.internal__static_GetSensorHeaderResp__Descriptor;
             }
         }
 
@@ -100,7 +100,7 @@ namespace RX3000.ProtoBuf
         {
             get
             {
-                return RX3000.ProtoBuf.Proto.Command.internal__static_GetSensorHeaderResp__FieldAccessorTable;
+                return global::Proto.Command.internal__static_GetSensorHeaderResp__FieldAccessorTable;
             }
         }
 

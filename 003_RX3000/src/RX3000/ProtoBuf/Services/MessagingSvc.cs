@@ -54,7 +54,7 @@ namespace RX3000.ProtoBuf.Services {
             try {
                 var result = _GetInventoryMessageBlock(messageBytes).ConfigList.
                     Where(configRecord => configRecord.Info.ComponentType == ComponentType.MODULE).
-                    Select(configRecord => new {configRecord, moduleType = configRecord.Info.HasExtension(ModuleInfo.Module) ? configRecord.Info.GetExtension(ModuleInfo.Module).Type : ModuleType.ANALOG_MODULE}).
+                    Select(configRecord => new {configRecord, moduleType = configRecord.Info.HasExtension(ModuleInfo.Module) ? configRecord.Info.GetExtension(ModuleInfo.Module).Type : ModuleType.ANALOG}).
                     Select(@t => new ModuleDto {
                         DeviceModuleType = @t.moduleType,
                         DeviceModuleModelNumber = @t.configRecord.Info.ModelNumber.Trim(),
@@ -160,7 +160,7 @@ namespace RX3000.ProtoBuf.Services {
                 // and a module with no ModuleInfo extension is treated as analog and kept.
                 IEnumerable<ConfigDto> configDtos = messageBlock.ConfigList
                     .Where(configRecord => configRecord.Info.ComponentType == ComponentType.MODULE)
-                    .Select(configRecord => new { configRecord, moduleType = configRecord.Info.HasExtension(ModuleInfo.Module) ? configRecord.Info.GetExtension(ModuleInfo.Module).Type : ModuleType.ANALOG_MODULE })
+                    .Select(configRecord => new { configRecord, moduleType = configRecord.Info.HasExtension(ModuleInfo.Module) ? configRecord.Info.GetExtension(ModuleInfo.Module).Type : ModuleType.ANALOG })
                     .Where(@t => @t.moduleType != ModuleType.ETHERNET_MODULE)
                     .Where(@t => @t.moduleType != ModuleType.CELL_MODEM)
                     .Where(@t => @t.moduleType != ModuleType.WIFI_MODULE)
