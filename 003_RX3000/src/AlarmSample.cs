@@ -26,7 +26,6 @@ public sealed class AlarmSample : pb::GeneratedMessage<AlarmSample, AlarmSample.
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(AlarmSample prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<AlarmSample, Builder> {
     private AlarmSample result = new AlarmSample();
     protected override Builder ThisBuilder { get { return this; } }
@@ -59,7 +58,12 @@ public sealed class AlarmSample : pb::GeneratedMessage<AlarmSample, AlarmSample.
       return MergeFrom(input, pb::ExtensionRegistry.Empty);
     }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+      pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+      }
+      this.UnknownFields = unknownFields.Build();
       return this;
     }
   }

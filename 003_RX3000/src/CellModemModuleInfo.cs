@@ -19,7 +19,6 @@ public sealed class CellModemModuleInfo : pb::GeneratedMessage<CellModemModuleIn
   protected override pb::FieldAccess.FieldAccessorTable<CellModemModuleInfo, CellModemModuleInfo.Builder> InternalFieldAccessors {
     get { return global::Cellmodem33.internal__static_CellModemModuleInfo__FieldAccessorTable; }
   }
-  public const int CellFieldNumber = 33;
   public static pb::GeneratedExtensionBase<CellModemModuleInfo> Cell;
   public override bool IsInitialized { get { return true; } }
   public override void WriteTo(pb::ICodedOutputStream output) { UnknownFields.WriteTo(output); }
@@ -28,7 +27,6 @@ public sealed class CellModemModuleInfo : pb::GeneratedMessage<CellModemModuleIn
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(CellModemModuleInfo prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<CellModemModuleInfo, Builder> {
     private CellModemModuleInfo result = new CellModemModuleInfo();
     protected override Builder ThisBuilder { get { return this; } }
@@ -61,7 +59,12 @@ public sealed class CellModemModuleInfo : pb::GeneratedMessage<CellModemModuleIn
       return MergeFrom(input, pb::ExtensionRegistry.Empty);
     }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+      pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+      }
+      this.UnknownFields = unknownFields.Build();
       return this;
     }
   }
@@ -80,7 +83,6 @@ public sealed class CellModemModuleSettings : pb::GeneratedMessage<CellModemModu
   protected override pb::FieldAccess.FieldAccessorTable<CellModemModuleSettings, CellModemModuleSettings.Builder> InternalFieldAccessors {
     get { return global::Cellmodem33.internal__static_CellModemModuleSettings__FieldAccessorTable; }
   }
-  public const int CellFieldNumber = 33;
   public static pb::GeneratedExtensionBase<CellModemModuleSettings> Cell;
   public override bool IsInitialized { get { return true; } }
   public override void WriteTo(pb::ICodedOutputStream output) { UnknownFields.WriteTo(output); }
@@ -89,7 +91,6 @@ public sealed class CellModemModuleSettings : pb::GeneratedMessage<CellModemModu
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(CellModemModuleSettings prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<CellModemModuleSettings, Builder> {
     private CellModemModuleSettings result = new CellModemModuleSettings();
     protected override Builder ThisBuilder { get { return this; } }
@@ -122,7 +123,12 @@ public sealed class CellModemModuleSettings : pb::GeneratedMessage<CellModemModu
       return MergeFrom(input, pb::ExtensionRegistry.Empty);
     }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+      pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+      }
+      this.UnknownFields = unknownFields.Build();
       return this;
     }
   }

@@ -47,7 +47,6 @@ public sealed class Command : pb::ExtendableMessage<Command, Command.Builder> {
     }
   }
   #endregion
-  public const int TypeFieldNumber = 1;
   private bool hasType;
   private global::Command.Types.CommandType type_ = global::Command.Types.CommandType.SET_TIME;
   public bool HasType { get { return hasType; } }
@@ -89,7 +88,6 @@ public sealed class Command : pb::ExtendableMessage<Command, Command.Builder> {
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(Command prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::ExtendableBuilder<Command, Builder> {
     private Command result = new Command();
     protected override Builder ThisBuilder { get { return this; } }
@@ -177,7 +175,6 @@ public sealed class SetTimeCmd : pb::GeneratedMessage<SetTimeCmd, SetTimeCmd.Bui
   protected override pb::FieldAccess.FieldAccessorTable<SetTimeCmd, SetTimeCmd.Builder> InternalFieldAccessors {
     get { return global::Proto.Command.internal__static_SetTimeCmd__FieldAccessorTable; }
   }
-  public const int SetTimeFieldNumber = 30;
   public static pb::GeneratedExtensionBase<SetTimeCmd> SetTime;
   public override bool IsInitialized { get { return true; } }
   public override void WriteTo(pb::ICodedOutputStream output) { UnknownFields.WriteTo(output); }
@@ -186,7 +183,6 @@ public sealed class SetTimeCmd : pb::GeneratedMessage<SetTimeCmd, SetTimeCmd.Bui
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(SetTimeCmd prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<SetTimeCmd, Builder> {
     private SetTimeCmd result = new SetTimeCmd();
     protected override Builder ThisBuilder { get { return this; } }
@@ -219,7 +215,12 @@ public sealed class SetTimeCmd : pb::GeneratedMessage<SetTimeCmd, SetTimeCmd.Bui
       return MergeFrom(input, pb::ExtensionRegistry.Empty);
     }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+      pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+      }
+      this.UnknownFields = unknownFields.Build();
       return this;
     }
   }
@@ -238,7 +239,6 @@ public sealed class EnumerateCmd : pb::GeneratedMessage<EnumerateCmd, EnumerateC
   protected override pb::FieldAccess.FieldAccessorTable<EnumerateCmd, EnumerateCmd.Builder> InternalFieldAccessors {
     get { return global::Proto.Command.internal__static_EnumerateCmd__FieldAccessorTable; }
   }
-  public const int EnumerateFieldNumber = 31;
   public static pb::GeneratedExtensionBase<EnumerateCmd> Enumerate;
   public override bool IsInitialized { get { return true; } }
   public override void WriteTo(pb::ICodedOutputStream output) { UnknownFields.WriteTo(output); }
@@ -247,7 +247,6 @@ public sealed class EnumerateCmd : pb::GeneratedMessage<EnumerateCmd, EnumerateC
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(EnumerateCmd prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<EnumerateCmd, Builder> {
     private EnumerateCmd result = new EnumerateCmd();
     protected override Builder ThisBuilder { get { return this; } }
@@ -280,7 +279,12 @@ public sealed class EnumerateCmd : pb::GeneratedMessage<EnumerateCmd, EnumerateC
       return MergeFrom(input, pb::ExtensionRegistry.Empty);
     }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+      pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+      }
+      this.UnknownFields = unknownFields.Build();
       return this;
     }
   }
@@ -299,7 +303,6 @@ public sealed class StartCmd : pb::GeneratedMessage<StartCmd, StartCmd.Builder> 
   protected override pb::FieldAccess.FieldAccessorTable<StartCmd, StartCmd.Builder> InternalFieldAccessors {
     get { return global::Proto.Command.internal__static_StartCmd__FieldAccessorTable; }
   }
-  public const int StartFieldNumber = 32;
   public static pb::GeneratedExtensionBase<StartCmd> Start;
   public override bool IsInitialized { get { return true; } }
   public override void WriteTo(pb::ICodedOutputStream output) { UnknownFields.WriteTo(output); }
@@ -308,7 +311,6 @@ public sealed class StartCmd : pb::GeneratedMessage<StartCmd, StartCmd.Builder> 
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(StartCmd prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<StartCmd, Builder> {
     private StartCmd result = new StartCmd();
     protected override Builder ThisBuilder { get { return this; } }
@@ -341,7 +343,12 @@ public sealed class StartCmd : pb::GeneratedMessage<StartCmd, StartCmd.Builder> 
       return MergeFrom(input, pb::ExtensionRegistry.Empty);
     }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+      pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+      }
+      this.UnknownFields = unknownFields.Build();
       return this;
     }
   }
@@ -360,7 +367,6 @@ public sealed class StopCmd : pb::GeneratedMessage<StopCmd, StopCmd.Builder> {
   protected override pb::FieldAccess.FieldAccessorTable<StopCmd, StopCmd.Builder> InternalFieldAccessors {
     get { return global::Proto.Command.internal__static_StopCmd__FieldAccessorTable; }
   }
-  public const int StopFieldNumber = 33;
   public static pb::GeneratedExtensionBase<StopCmd> Stop;
   public override bool IsInitialized { get { return true; } }
   public override void WriteTo(pb::ICodedOutputStream output) { UnknownFields.WriteTo(output); }
@@ -369,7 +375,6 @@ public sealed class StopCmd : pb::GeneratedMessage<StopCmd, StopCmd.Builder> {
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(StopCmd prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<StopCmd, Builder> {
     private StopCmd result = new StopCmd();
     protected override Builder ThisBuilder { get { return this; } }
@@ -402,7 +407,12 @@ public sealed class StopCmd : pb::GeneratedMessage<StopCmd, StopCmd.Builder> {
       return MergeFrom(input, pb::ExtensionRegistry.Empty);
     }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+      pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+      }
+      this.UnknownFields = unknownFields.Build();
       return this;
     }
   }
@@ -421,14 +431,11 @@ public sealed class GetConfigCmd : pb::GeneratedMessage<GetConfigCmd, GetConfigC
   protected override pb::FieldAccess.FieldAccessorTable<GetConfigCmd, GetConfigCmd.Builder> InternalFieldAccessors {
     get { return global::Proto.Command.internal__static_GetConfigCmd__FieldAccessorTable; }
   }
-  public const int GetConfigFieldNumber = 34;
   public static pb::GeneratedExtensionBase<GetConfigCmd> GetConfig;
-  public const int GetAllFieldNumber = 1;
   private bool hasGetAll;
   private bool getAll_ = true;
   public bool HasGetAll { get { return hasGetAll; } }
   public bool GetAll { get { return getAll_; } }
-  public const int UidFieldNumber = 2;
   private pbc::PopsicleList<uint> uid_ = new pbc::PopsicleList<uint>();
   public scg::IList<uint> UidList { get { return uid_; } }
   public int UidCount { get { return uid_.Count; } }
@@ -469,7 +476,6 @@ public sealed class GetConfigCmd : pb::GeneratedMessage<GetConfigCmd, GetConfigC
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(GetConfigCmd prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<GetConfigCmd, Builder> {
     private GetConfigCmd result = new GetConfigCmd();
     protected override Builder ThisBuilder { get { return this; } }
@@ -563,7 +569,6 @@ public sealed class SetConfigCmd : pb::GeneratedMessage<SetConfigCmd, SetConfigC
   protected override pb::FieldAccess.FieldAccessorTable<SetConfigCmd, SetConfigCmd.Builder> InternalFieldAccessors {
     get { return global::Proto.Command.internal__static_SetConfigCmd__FieldAccessorTable; }
   }
-  public const int SetConfigFieldNumber = 35;
   public static pb::GeneratedExtensionBase<SetConfigCmd> SetConfig;
   public override bool IsInitialized { get { return true; } }
   public override void WriteTo(pb::ICodedOutputStream output) { UnknownFields.WriteTo(output); }
@@ -572,7 +577,6 @@ public sealed class SetConfigCmd : pb::GeneratedMessage<SetConfigCmd, SetConfigC
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(SetConfigCmd prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<SetConfigCmd, Builder> {
     private SetConfigCmd result = new SetConfigCmd();
     protected override Builder ThisBuilder { get { return this; } }
@@ -605,7 +609,12 @@ public sealed class SetConfigCmd : pb::GeneratedMessage<SetConfigCmd, SetConfigC
       return MergeFrom(input, pb::ExtensionRegistry.Empty);
     }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+      pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+      }
+      this.UnknownFields = unknownFields.Build();
       return this;
     }
   }
@@ -624,7 +633,6 @@ public sealed class DeleteConfigCmd : pb::GeneratedMessage<DeleteConfigCmd, Dele
   protected override pb::FieldAccess.FieldAccessorTable<DeleteConfigCmd, DeleteConfigCmd.Builder> InternalFieldAccessors {
     get { return global::Proto.Command.internal__static_DeleteConfigCmd__FieldAccessorTable; }
   }
-  public const int DeleteConfigFieldNumber = 36;
   public static pb::GeneratedExtensionBase<DeleteConfigCmd> DeleteConfig;
   public override bool IsInitialized { get { return true; } }
   public override void WriteTo(pb::ICodedOutputStream output) { UnknownFields.WriteTo(output); }
@@ -633,7 +641,6 @@ public sealed class DeleteConfigCmd : pb::GeneratedMessage<DeleteConfigCmd, Dele
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(DeleteConfigCmd prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<DeleteConfigCmd, Builder> {
     private DeleteConfigCmd result = new DeleteConfigCmd();
     protected override Builder ThisBuilder { get { return this; } }
@@ -666,7 +673,12 @@ public sealed class DeleteConfigCmd : pb::GeneratedMessage<DeleteConfigCmd, Dele
       return MergeFrom(input, pb::ExtensionRegistry.Empty);
     }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+      pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+      }
+      this.UnknownFields = unknownFields.Build();
       return this;
     }
   }
@@ -685,7 +697,6 @@ public sealed class GetAlarmConfigCmd : pb::GeneratedMessage<GetAlarmConfigCmd, 
   protected override pb::FieldAccess.FieldAccessorTable<GetAlarmConfigCmd, GetAlarmConfigCmd.Builder> InternalFieldAccessors {
     get { return global::Proto.Command.internal__static_GetAlarmConfigCmd__FieldAccessorTable; }
   }
-  public const int GetAlarmConfigFieldNumber = 37;
   public static pb::GeneratedExtensionBase<GetAlarmConfigCmd> GetAlarmConfig;
   public override bool IsInitialized { get { return true; } }
   public override void WriteTo(pb::ICodedOutputStream output) { UnknownFields.WriteTo(output); }
@@ -694,7 +705,6 @@ public sealed class GetAlarmConfigCmd : pb::GeneratedMessage<GetAlarmConfigCmd, 
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(GetAlarmConfigCmd prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<GetAlarmConfigCmd, Builder> {
     private GetAlarmConfigCmd result = new GetAlarmConfigCmd();
     protected override Builder ThisBuilder { get { return this; } }
@@ -727,7 +737,12 @@ public sealed class GetAlarmConfigCmd : pb::GeneratedMessage<GetAlarmConfigCmd, 
       return MergeFrom(input, pb::ExtensionRegistry.Empty);
     }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+      pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+      }
+      this.UnknownFields = unknownFields.Build();
       return this;
     }
   }
@@ -746,7 +761,6 @@ public sealed class SetAlarmConfigCmd : pb::GeneratedMessage<SetAlarmConfigCmd, 
   protected override pb::FieldAccess.FieldAccessorTable<SetAlarmConfigCmd, SetAlarmConfigCmd.Builder> InternalFieldAccessors {
     get { return global::Proto.Command.internal__static_SetAlarmConfigCmd__FieldAccessorTable; }
   }
-  public const int SetAlarmFieldNumber = 38;
   public static pb::GeneratedExtensionBase<SetAlarmConfigCmd> SetAlarm;
   public override bool IsInitialized { get { return true; } }
   public override void WriteTo(pb::ICodedOutputStream output) { UnknownFields.WriteTo(output); }
@@ -755,7 +769,6 @@ public sealed class SetAlarmConfigCmd : pb::GeneratedMessage<SetAlarmConfigCmd, 
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(SetAlarmConfigCmd prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<SetAlarmConfigCmd, Builder> {
     private SetAlarmConfigCmd result = new SetAlarmConfigCmd();
     protected override Builder ThisBuilder { get { return this; } }
@@ -788,7 +801,12 @@ public sealed class SetAlarmConfigCmd : pb::GeneratedMessage<SetAlarmConfigCmd, 
       return MergeFrom(input, pb::ExtensionRegistry.Empty);
     }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+      pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+      }
+      this.UnknownFields = unknownFields.Build();
       return this;
     }
   }
@@ -807,7 +825,6 @@ public sealed class DeleteAlarmConfigCmd : pb::GeneratedMessage<DeleteAlarmConfi
   protected override pb::FieldAccess.FieldAccessorTable<DeleteAlarmConfigCmd, DeleteAlarmConfigCmd.Builder> InternalFieldAccessors {
     get { return global::Proto.Command.internal__static_DeleteAlarmConfigCmd__FieldAccessorTable; }
   }
-  public const int DeleteAlarmFieldNumber = 39;
   public static pb::GeneratedExtensionBase<DeleteAlarmConfigCmd> DeleteAlarm;
   public override bool IsInitialized { get { return true; } }
   public override void WriteTo(pb::ICodedOutputStream output) { UnknownFields.WriteTo(output); }
@@ -816,7 +833,6 @@ public sealed class DeleteAlarmConfigCmd : pb::GeneratedMessage<DeleteAlarmConfi
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(DeleteAlarmConfigCmd prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<DeleteAlarmConfigCmd, Builder> {
     private DeleteAlarmConfigCmd result = new DeleteAlarmConfigCmd();
     protected override Builder ThisBuilder { get { return this; } }
@@ -849,7 +865,12 @@ public sealed class DeleteAlarmConfigCmd : pb::GeneratedMessage<DeleteAlarmConfi
       return MergeFrom(input, pb::ExtensionRegistry.Empty);
     }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+      pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+      }
+      this.UnknownFields = unknownFields.Build();
       return this;
     }
   }
@@ -868,14 +889,11 @@ public sealed class GetLatestMeasurementsCmd : pb::GeneratedMessage<GetLatestMea
   protected override pb::FieldAccess.FieldAccessorTable<GetLatestMeasurementsCmd, GetLatestMeasurementsCmd.Builder> InternalFieldAccessors {
     get { return global::Proto.Command.internal__static_GetLatestMeasurementsCmd__FieldAccessorTable; }
   }
-  public const int GetLatestMeasurementsFieldNumber = 40;
   public static pb::GeneratedExtensionBase<GetLatestMeasurementsCmd> GetLatestMeasurements;
-  public const int UidFieldNumber = 1;
   private pbc::PopsicleList<uint> uid_ = new pbc::PopsicleList<uint>();
   public scg::IList<uint> UidList { get { return uid_; } }
   public int UidCount { get { return uid_.Count; } }
   public uint GetUid(int index) { return uid_[index]; }
-  public const int GetAllFieldNumber = 2;
   private bool hasGetAll;
   private bool getAll_;
   public bool HasGetAll { get { return hasGetAll; } }
@@ -916,7 +934,6 @@ public sealed class GetLatestMeasurementsCmd : pb::GeneratedMessage<GetLatestMea
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(GetLatestMeasurementsCmd prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<GetLatestMeasurementsCmd, Builder> {
     private GetLatestMeasurementsCmd result = new GetLatestMeasurementsCmd();
     protected override Builder ThisBuilder { get { return this; } }
@@ -1010,7 +1027,6 @@ public sealed class SessionOpenCmd : pb::GeneratedMessage<SessionOpenCmd, Sessio
   protected override pb::FieldAccess.FieldAccessorTable<SessionOpenCmd, SessionOpenCmd.Builder> InternalFieldAccessors {
     get { return global::Proto.Command.internal__static_SessionOpenCmd__FieldAccessorTable; }
   }
-  public const int SessionOpenFieldNumber = 41;
   public static pb::GeneratedExtensionBase<SessionOpenCmd> SessionOpen;
   public override bool IsInitialized { get { return true; } }
   public override void WriteTo(pb::ICodedOutputStream output) { UnknownFields.WriteTo(output); }
@@ -1019,7 +1035,6 @@ public sealed class SessionOpenCmd : pb::GeneratedMessage<SessionOpenCmd, Sessio
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(SessionOpenCmd prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<SessionOpenCmd, Builder> {
     private SessionOpenCmd result = new SessionOpenCmd();
     protected override Builder ThisBuilder { get { return this; } }
@@ -1052,7 +1067,12 @@ public sealed class SessionOpenCmd : pb::GeneratedMessage<SessionOpenCmd, Sessio
       return MergeFrom(input, pb::ExtensionRegistry.Empty);
     }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+      pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+      }
+      this.UnknownFields = unknownFields.Build();
       return this;
     }
   }
@@ -1071,7 +1091,6 @@ public sealed class GetSensorHeaderCmd : pb::GeneratedMessage<GetSensorHeaderCmd
   protected override pb::FieldAccess.FieldAccessorTable<GetSensorHeaderCmd, GetSensorHeaderCmd.Builder> InternalFieldAccessors {
     get { return global::Proto.Command.internal__static_GetSensorHeaderCmd__FieldAccessorTable; }
   }
-  public const int GetSensorHeaderFieldNumber = 44;
   public static pb::GeneratedExtensionBase<GetSensorHeaderCmd> GetSensorHeader;
   public override bool IsInitialized { get { return true; } }
   public override void WriteTo(pb::ICodedOutputStream output) { UnknownFields.WriteTo(output); }
@@ -1080,7 +1099,6 @@ public sealed class GetSensorHeaderCmd : pb::GeneratedMessage<GetSensorHeaderCmd
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(GetSensorHeaderCmd prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<GetSensorHeaderCmd, Builder> {
     private GetSensorHeaderCmd result = new GetSensorHeaderCmd();
     protected override Builder ThisBuilder { get { return this; } }
@@ -1113,7 +1131,12 @@ public sealed class GetSensorHeaderCmd : pb::GeneratedMessage<GetSensorHeaderCmd
       return MergeFrom(input, pb::ExtensionRegistry.Empty);
     }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+      pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+      }
+      this.UnknownFields = unknownFields.Build();
       return this;
     }
   }
@@ -1132,7 +1155,6 @@ public sealed class GetAlarmsCmd : pb::GeneratedMessage<GetAlarmsCmd, GetAlarmsC
   protected override pb::FieldAccess.FieldAccessorTable<GetAlarmsCmd, GetAlarmsCmd.Builder> InternalFieldAccessors {
     get { return global::Proto.Command.internal__static_GetAlarmsCmd__FieldAccessorTable; }
   }
-  public const int GetAlarmsFieldNumber = 45;
   public static pb::GeneratedExtensionBase<GetAlarmsCmd> GetAlarms;
   public override bool IsInitialized { get { return true; } }
   public override void WriteTo(pb::ICodedOutputStream output) { UnknownFields.WriteTo(output); }
@@ -1141,7 +1163,6 @@ public sealed class GetAlarmsCmd : pb::GeneratedMessage<GetAlarmsCmd, GetAlarmsC
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(GetAlarmsCmd prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<GetAlarmsCmd, Builder> {
     private GetAlarmsCmd result = new GetAlarmsCmd();
     protected override Builder ThisBuilder { get { return this; } }
@@ -1174,7 +1195,12 @@ public sealed class GetAlarmsCmd : pb::GeneratedMessage<GetAlarmsCmd, GetAlarmsC
       return MergeFrom(input, pb::ExtensionRegistry.Empty);
     }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+      pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+      }
+      this.UnknownFields = unknownFields.Build();
       return this;
     }
   }
@@ -1193,7 +1219,6 @@ public sealed class SetRelayStateCmd : pb::GeneratedMessage<SetRelayStateCmd, Se
   protected override pb::FieldAccess.FieldAccessorTable<SetRelayStateCmd, SetRelayStateCmd.Builder> InternalFieldAccessors {
     get { return global::Proto.Command.internal__static_SetRelayStateCmd__FieldAccessorTable; }
   }
-  public const int SetRelayStateFieldNumber = 46;
   public static pb::GeneratedExtensionBase<SetRelayStateCmd> SetRelayState;
   public override bool IsInitialized { get { return true; } }
   public override void WriteTo(pb::ICodedOutputStream output) { UnknownFields.WriteTo(output); }
@@ -1202,7 +1227,6 @@ public sealed class SetRelayStateCmd : pb::GeneratedMessage<SetRelayStateCmd, Se
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(SetRelayStateCmd prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<SetRelayStateCmd, Builder> {
     private SetRelayStateCmd result = new SetRelayStateCmd();
     protected override Builder ThisBuilder { get { return this; } }
@@ -1235,7 +1259,12 @@ public sealed class SetRelayStateCmd : pb::GeneratedMessage<SetRelayStateCmd, Se
       return MergeFrom(input, pb::ExtensionRegistry.Empty);
     }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+      pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+      }
+      this.UnknownFields = unknownFields.Build();
       return this;
     }
   }
@@ -1254,7 +1283,6 @@ public sealed class GetRelayStateCmd : pb::GeneratedMessage<GetRelayStateCmd, Ge
   protected override pb::FieldAccess.FieldAccessorTable<GetRelayStateCmd, GetRelayStateCmd.Builder> InternalFieldAccessors {
     get { return global::Proto.Command.internal__static_GetRelayStateCmd__FieldAccessorTable; }
   }
-  public const int GetRelayStateFieldNumber = 47;
   public static pb::GeneratedExtensionBase<GetRelayStateCmd> GetRelayState;
   public override bool IsInitialized { get { return true; } }
   public override void WriteTo(pb::ICodedOutputStream output) { UnknownFields.WriteTo(output); }
@@ -1263,7 +1291,6 @@ public sealed class GetRelayStateCmd : pb::GeneratedMessage<GetRelayStateCmd, Ge
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(GetRelayStateCmd prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<GetRelayStateCmd, Builder> {
     private GetRelayStateCmd result = new GetRelayStateCmd();
     protected override Builder ThisBuilder { get { return this; } }
@@ -1296,7 +1323,12 @@ public sealed class GetRelayStateCmd : pb::GeneratedMessage<GetRelayStateCmd, Ge
       return MergeFrom(input, pb::ExtensionRegistry.Empty);
     }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+      pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+      }
+      this.UnknownFields = unknownFields.Build();
       return this;
     }
   }
@@ -1315,32 +1347,26 @@ public sealed class CommandResponse : pb::GeneratedMessage<CommandResponse, Comm
   protected override pb::FieldAccess.FieldAccessorTable<CommandResponse, CommandResponse.Builder> InternalFieldAccessors {
     get { return global::Proto.Command.internal__static_CommandResponse__FieldAccessorTable; }
   }
-  public const int SessionOpenRespFieldNumber = 1;
   private bool hasSessionOpenResp;
   private global::SessionOpenResp sessionOpenResp_;
   public bool HasSessionOpenResp { get { return hasSessionOpenResp; } }
   public global::SessionOpenResp SessionOpenResp { get { return sessionOpenResp_ ?? global::SessionOpenResp.DefaultInstance; } }
-  public const int OpStatusFieldNumber = 2;
   private bool hasOpStatus;
   private global::OperationStatus opStatus_ = global::OperationStatus.SUCCESS;
   public bool HasOpStatus { get { return hasOpStatus; } }
   public global::OperationStatus OpStatus { get { return opStatus_; } }
-  public const int ErrorFieldNumber = 3;
   private pbc::PopsicleList<global::ErrorResponse> error_ = new pbc::PopsicleList<global::ErrorResponse>();
   public scg::IList<global::ErrorResponse> ErrorList { get { return error_; } }
   public int ErrorCount { get { return error_.Count; } }
   public global::ErrorResponse GetError(int index) { return error_[index]; }
-  public const int GetSensorHeaderRespFieldNumber = 4;
   private bool hasGetSensorHeaderResp;
   private global::RX3000.ProtoBuf.GetSensorHeaderResp getSensorHeaderResp_;
   public bool HasGetSensorHeaderResp { get { return hasGetSensorHeaderResp; } }
   public global::RX3000.ProtoBuf.GetSensorHeaderResp GetSensorHeaderResp { get { return getSensorHeaderResp_ ?? global::RX3000.ProtoBuf.GetSensorHeaderResp.DefaultInstance; } }
-  public const int GetRelayStateRespFieldNumber = 5;
   private bool hasGetRelayStateResp;
   private global::RX3000.ProtoBuf.GetRelayStateResp getRelayStateResp_;
   public bool HasGetRelayStateResp { get { return hasGetRelayStateResp; } }
   public global::RX3000.ProtoBuf.GetRelayStateResp GetRelayStateResp { get { return getRelayStateResp_ ?? global::RX3000.ProtoBuf.GetRelayStateResp.DefaultInstance; } }
-  public const int GetDfpRespFieldNumber = 6;
   private bool hasGetDfpResp;
   private global::GetDfpResp getDfpResp_;
   public bool HasGetDfpResp { get { return hasGetDfpResp; } }
@@ -1404,7 +1430,6 @@ public sealed class CommandResponse : pb::GeneratedMessage<CommandResponse, Comm
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(CommandResponse prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<CommandResponse, Builder> {
     private CommandResponse result = new CommandResponse();
     protected override Builder ThisBuilder { get { return this; } }
@@ -1621,7 +1646,6 @@ public sealed class StopResp : pb::GeneratedMessage<StopResp, StopResp.Builder> 
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(StopResp prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<StopResp, Builder> {
     private StopResp result = new StopResp();
     protected override Builder ThisBuilder { get { return this; } }
@@ -1654,7 +1678,12 @@ public sealed class StopResp : pb::GeneratedMessage<StopResp, StopResp.Builder> 
       return MergeFrom(input, pb::ExtensionRegistry.Empty);
     }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+      pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+      }
+      this.UnknownFields = unknownFields.Build();
       return this;
     }
   }
@@ -1673,7 +1702,6 @@ public sealed class GetDfpResp : pb::GeneratedMessage<GetDfpResp, GetDfpResp.Bui
   protected override pb::FieldAccess.FieldAccessorTable<GetDfpResp, GetDfpResp.Builder> InternalFieldAccessors {
     get { return global::Proto.Command.internal__static_GetDfpResp__FieldAccessorTable; }
   }
-  public const int DfpFieldNumber = 1;
   private bool hasDfp;
   private uint dfp_;
   public bool HasDfp { get { return hasDfp; } }
@@ -1706,7 +1734,6 @@ public sealed class GetDfpResp : pb::GeneratedMessage<GetDfpResp, GetDfpResp.Bui
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(GetDfpResp prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<GetDfpResp, Builder> {
     private GetDfpResp result = new GetDfpResp();
     protected override Builder ThisBuilder { get { return this; } }
@@ -1795,7 +1822,6 @@ public sealed class NeighborInfo : pb::GeneratedMessage<NeighborInfo, NeighborIn
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(NeighborInfo prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<NeighborInfo, Builder> {
     private NeighborInfo result = new NeighborInfo();
     protected override Builder ThisBuilder { get { return this; } }
@@ -1828,7 +1854,12 @@ public sealed class NeighborInfo : pb::GeneratedMessage<NeighborInfo, NeighborIn
       return MergeFrom(input, pb::ExtensionRegistry.Empty);
     }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+      pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+      }
+      this.UnknownFields = unknownFields.Build();
       return this;
     }
   }
@@ -1847,7 +1878,6 @@ public sealed class GetSrwStateCmd : pb::GeneratedMessage<GetSrwStateCmd, GetSrw
   protected override pb::FieldAccess.FieldAccessorTable<GetSrwStateCmd, GetSrwStateCmd.Builder> InternalFieldAccessors {
     get { return global::Proto.Command.internal__static_GetSrwStateCmd__FieldAccessorTable; }
   }
-  public const int GetSrwStateFieldNumber = 48;
   public static pb::GeneratedExtensionBase<GetSrwStateCmd> GetSrwState;
   public override bool IsInitialized { get { return true; } }
   public override void WriteTo(pb::ICodedOutputStream output) { UnknownFields.WriteTo(output); }
@@ -1856,7 +1886,6 @@ public sealed class GetSrwStateCmd : pb::GeneratedMessage<GetSrwStateCmd, GetSrw
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(GetSrwStateCmd prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<GetSrwStateCmd, Builder> {
     private GetSrwStateCmd result = new GetSrwStateCmd();
     protected override Builder ThisBuilder { get { return this; } }
@@ -1889,7 +1918,12 @@ public sealed class GetSrwStateCmd : pb::GeneratedMessage<GetSrwStateCmd, GetSrw
       return MergeFrom(input, pb::ExtensionRegistry.Empty);
     }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+      pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+      }
+      this.UnknownFields = unknownFields.Build();
       return this;
     }
   }

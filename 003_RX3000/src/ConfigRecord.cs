@@ -28,7 +28,6 @@ public sealed class Interval : pb::GeneratedMessage<Interval, Interval.Builder> 
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(Interval prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<Interval, Builder> {
     private Interval result = new Interval();
     protected override Builder ThisBuilder { get { return this; } }
@@ -61,7 +60,12 @@ public sealed class Interval : pb::GeneratedMessage<Interval, Interval.Builder> 
       return MergeFrom(input, pb::ExtensionRegistry.Empty);
     }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+      pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+      }
+      this.UnknownFields = unknownFields.Build();
       return this;
     }
   }
@@ -80,47 +84,38 @@ public sealed class ConfigRecord : pb::GeneratedMessage<ConfigRecord, ConfigReco
   protected override pb::FieldAccess.FieldAccessorTable<ConfigRecord, ConfigRecord.Builder> InternalFieldAccessors {
     get { return global::Config.internal__static_ConfigRecord__FieldAccessorTable; }
   }
-  public const int UidFieldNumber = 1;
   private bool hasUid;
   private uint uid_;
   public bool HasUid { get { return hasUid; } }
   public uint Uid { get { return uid_; } }
-  public const int ParentUIDFieldNumber = 2;
   private bool hasParentUID;
   private uint parentUID_;
   public bool HasParentUID { get { return hasParentUID; } }
   public uint ParentUID { get { return parentUID_; } }
-  public const int ConfigVersionFieldNumber = 3;
   private bool hasConfigVersion;
   private uint configVersion_;
   public bool HasConfigVersion { get { return hasConfigVersion; } }
   public uint ConfigVersion { get { return configVersion_; } }
-  public const int TimeFieldNumber = 4;
   private bool hasTime;
   private ulong time_;
   public bool HasTime { get { return hasTime; } }
   public ulong Time { get { return time_; } }
-  public const int InfoFieldNumber = 5;
   private bool hasInfo;
   private global::ComponentInfo info_;
   public bool HasInfo { get { return hasInfo; } }
   public global::ComponentInfo Info { get { return info_ ?? global::ComponentInfo.DefaultInstance; } }
-  public const int SettingsFieldNumber = 6;
   private bool hasSettings;
   private global::ComponentSettings settings_;
   public bool HasSettings { get { return hasSettings; } }
   public global::ComponentSettings Settings { get { return settings_ ?? global::ComponentSettings.DefaultInstance; } }
-  public const int HoboInfoFieldNumber = 7;
   private bool hasHoboInfo;
   private global::HoboInfo hoboInfo_;
   public bool HasHoboInfo { get { return hasHoboInfo; } }
   public global::HoboInfo HoboInfo { get { return hoboInfo_ ?? global::HoboInfo.DefaultInstance; } }
-  public const int StatusFieldNumber = 8;
   private bool hasStatus;
   private global::ComponentStatus status_ = global::ComponentStatus.PRESENT;
   public bool HasStatus { get { return hasStatus; } }
   public global::ComponentStatus Status { get { return status_; } }
-  public const int ApplyAtFieldNumber = 9;
   private bool hasApplyAt;
   private ulong applyAt_;
   public bool HasApplyAt { get { return hasApplyAt; } }
@@ -201,7 +196,6 @@ public sealed class ConfigRecord : pb::GeneratedMessage<ConfigRecord, ConfigReco
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(ConfigRecord prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<ConfigRecord, Builder> {
     private ConfigRecord result = new ConfigRecord();
     protected override Builder ThisBuilder { get { return this; } }
@@ -429,37 +423,30 @@ public sealed class ComponentInfo : pb::ExtendableMessage<ComponentInfo, Compone
   protected override pb::FieldAccess.FieldAccessorTable<ComponentInfo, ComponentInfo.Builder> InternalFieldAccessors {
     get { return global::Config.internal__static_ComponentInfo__FieldAccessorTable; }
   }
-  public const int SerialNumberFieldNumber = 1;
   private bool hasSerialNumber;
   private string serialNumber_ = "";
   public bool HasSerialNumber { get { return hasSerialNumber; } }
   public string SerialNumber { get { return serialNumber_; } }
-  public const int ModelNumberFieldNumber = 2;
   private bool hasModelNumber;
   private string modelNumber_ = "";
   public bool HasModelNumber { get { return hasModelNumber; } }
   public string ModelNumber { get { return modelNumber_; } }
-  public const int ProductNameFieldNumber = 3;
   private bool hasProductName;
   private string productName_ = "";
   public bool HasProductName { get { return hasProductName; } }
   public string ProductName { get { return productName_; } }
-  public const int ComponentTypeFieldNumber = 4;
   private bool hasComponentType;
   private global::ComponentType componentType_ = global::ComponentType.DEVICE;
   public bool HasComponentType { get { return hasComponentType; } }
   public global::ComponentType ComponentType { get { return componentType_; } }
-  public const int ComponentFwVersionFieldNumber = 5;
   private bool hasComponentFwVersion;
   private string componentFwVersion_ = "";
   public bool HasComponentFwVersion { get { return hasComponentFwVersion; } }
   public string ComponentFwVersion { get { return componentFwVersion_; } }
-  public const int ComponentPhysicalLocationFieldNumber = 6;
   private bool hasComponentPhysicalLocation;
   private uint componentPhysicalLocation_;
   public bool HasComponentPhysicalLocation { get { return hasComponentPhysicalLocation; } }
   public uint ComponentPhysicalLocation { get { return componentPhysicalLocation_; } }
-  public const int ComponentHwVersionFieldNumber = 7;
   private bool hasComponentHwVersion;
   private string componentHwVersion_ = "";
   public bool HasComponentHwVersion { get { return hasComponentHwVersion; } }
@@ -536,7 +523,6 @@ public sealed class ComponentInfo : pb::ExtendableMessage<ComponentInfo, Compone
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(ComponentInfo prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::ExtendableBuilder<ComponentInfo, Builder> {
     private ComponentInfo result = new ComponentInfo();
     protected override Builder ThisBuilder { get { return this; } }
@@ -701,9 +687,7 @@ public sealed class DeviceInfo : pb::GeneratedMessage<DeviceInfo, DeviceInfo.Bui
   protected override pb::FieldAccess.FieldAccessorTable<DeviceInfo, DeviceInfo.Builder> InternalFieldAccessors {
     get { return global::Config.internal__static_DeviceInfo__FieldAccessorTable; }
   }
-  public const int DeviceFieldNumber = 30;
   public static pb::GeneratedExtensionBase<DeviceInfo> Device;
-  public const int MemoryConfigFieldNumber = 1;
   private bool hasMemoryConfig;
   private global::MemoryConfig memoryConfig_;
   public bool HasMemoryConfig { get { return hasMemoryConfig; } }
@@ -736,7 +720,6 @@ public sealed class DeviceInfo : pb::GeneratedMessage<DeviceInfo, DeviceInfo.Bui
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(DeviceInfo prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<DeviceInfo, Builder> {
     private DeviceInfo result = new DeviceInfo();
     protected override Builder ThisBuilder { get { return this; } }
@@ -833,9 +816,7 @@ public sealed class ModuleInfo : pb::ExtendableMessage<ModuleInfo, ModuleInfo.Bu
   protected override pb::FieldAccess.FieldAccessorTable<ModuleInfo, ModuleInfo.Builder> InternalFieldAccessors {
     get { return global::Config.internal__static_ModuleInfo__FieldAccessorTable; }
   }
-  public const int ModuleFieldNumber = 31;
   public static pb::GeneratedExtensionBase<ModuleInfo> Module;
-  public const int TypeFieldNumber = 1;
   private bool hasType;
   private global::ModuleType type_ = global::ModuleType.UNKNOWN;
   public bool HasType { get { return hasType; } }
@@ -876,7 +857,6 @@ public sealed class ModuleInfo : pb::ExtendableMessage<ModuleInfo, ModuleInfo.Bu
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(ModuleInfo prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::ExtendableBuilder<ModuleInfo, Builder> {
     private ModuleInfo result = new ModuleInfo();
     protected override Builder ThisBuilder { get { return this; } }
@@ -964,24 +944,19 @@ public sealed class SensorInfo : pb::ExtendableMessage<SensorInfo, SensorInfo.Bu
   protected override pb::FieldAccess.FieldAccessorTable<SensorInfo, SensorInfo.Builder> InternalFieldAccessors {
     get { return global::Config.internal__static_SensorInfo__FieldAccessorTable; }
   }
-  public const int SensorFieldNumber = 32;
   public static pb::GeneratedExtensionBase<SensorInfo> Sensor;
-  public const int TypeFieldNumber = 1;
   private bool hasType;
   private global::SensorType type_ = global::SensorType.ANALOG_SENSOR;
   public bool HasType { get { return hasType; } }
   public global::SensorType Type { get { return type_; } }
-  public const int MeasurementTypeFieldNumber = 2;
   private bool hasMeasurementType;
   private global::SensorMeasurementType measurementType_ = global::SensorMeasurementType.TEMP_MEASUREMENT;
   public bool HasMeasurementType { get { return hasMeasurementType; } }
   public global::SensorMeasurementType MeasurementType { get { return measurementType_; } }
-  public const int ChannelMeasurementTypeFieldNumber = 3;
   private bool hasChannelMeasurementType;
   private uint channelMeasurementType_;
   public bool HasChannelMeasurementType { get { return hasChannelMeasurementType; } }
   public uint ChannelMeasurementType { get { return channelMeasurementType_; } }
-  public const int ChannelNumFieldNumber = 4;
   private bool hasChannelNum;
   private uint channelNum_;
   public bool HasChannelNum { get { return hasChannelNum; } }
@@ -1040,7 +1015,6 @@ public sealed class SensorInfo : pb::ExtendableMessage<SensorInfo, SensorInfo.Bu
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(SensorInfo prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::ExtendableBuilder<SensorInfo, Builder> {
     private SensorInfo result = new SensorInfo();
     protected override Builder ThisBuilder { get { return this; } }
@@ -1169,12 +1143,10 @@ public sealed class ComponentSettings : pb::ExtendableMessage<ComponentSettings,
   protected override pb::FieldAccess.FieldAccessorTable<ComponentSettings, ComponentSettings.Builder> InternalFieldAccessors {
     get { return global::Config.internal__static_ComponentSettings__FieldAccessorTable; }
   }
-  public const int LogFieldNumber = 1;
   private bool hasLog;
   private global::LoggingConfig log_;
   public bool HasLog { get { return hasLog; } }
   public global::LoggingConfig Log { get { return log_ ?? global::LoggingConfig.DefaultInstance; } }
-  public const int EnabledFieldNumber = 2;
   private bool hasEnabled;
   private bool enabled_;
   public bool HasEnabled { get { return hasEnabled; } }
@@ -1221,7 +1193,6 @@ public sealed class ComponentSettings : pb::ExtendableMessage<ComponentSettings,
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(ComponentSettings prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::ExtendableBuilder<ComponentSettings, Builder> {
     private ComponentSettings result = new ComponentSettings();
     protected override Builder ThisBuilder { get { return this; } }
@@ -1331,7 +1302,6 @@ public sealed class DeviceSettings : pb::GeneratedMessage<DeviceSettings, Device
   protected override pb::FieldAccess.FieldAccessorTable<DeviceSettings, DeviceSettings.Builder> InternalFieldAccessors {
     get { return global::Config.internal__static_DeviceSettings__FieldAccessorTable; }
   }
-  public const int DeviceFieldNumber = 30;
   public static pb::GeneratedExtensionBase<DeviceSettings> Device;
   public override bool IsInitialized { get { return true; } }
   public override void WriteTo(pb::ICodedOutputStream output) { UnknownFields.WriteTo(output); }
@@ -1340,7 +1310,6 @@ public sealed class DeviceSettings : pb::GeneratedMessage<DeviceSettings, Device
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(DeviceSettings prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<DeviceSettings, Builder> {
     private DeviceSettings result = new DeviceSettings();
     protected override Builder ThisBuilder { get { return this; } }
@@ -1373,7 +1342,12 @@ public sealed class DeviceSettings : pb::GeneratedMessage<DeviceSettings, Device
       return MergeFrom(input, pb::ExtensionRegistry.Empty);
     }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+      pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+      }
+      this.UnknownFields = unknownFields.Build();
       return this;
     }
   }
@@ -1392,7 +1366,6 @@ public sealed class ModuleSettings : pb::GeneratedMessage<ModuleSettings, Module
   protected override pb::FieldAccess.FieldAccessorTable<ModuleSettings, ModuleSettings.Builder> InternalFieldAccessors {
     get { return global::Config.internal__static_ModuleSettings__FieldAccessorTable; }
   }
-  public const int ModuleFieldNumber = 31;
   public static pb::GeneratedExtensionBase<ModuleSettings> Module;
   public override bool IsInitialized { get { return true; } }
   public override void WriteTo(pb::ICodedOutputStream output) { UnknownFields.WriteTo(output); }
@@ -1401,7 +1374,6 @@ public sealed class ModuleSettings : pb::GeneratedMessage<ModuleSettings, Module
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(ModuleSettings prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<ModuleSettings, Builder> {
     private ModuleSettings result = new ModuleSettings();
     protected override Builder ThisBuilder { get { return this; } }
@@ -1434,7 +1406,12 @@ public sealed class ModuleSettings : pb::GeneratedMessage<ModuleSettings, Module
       return MergeFrom(input, pb::ExtensionRegistry.Empty);
     }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+      pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+      }
+      this.UnknownFields = unknownFields.Build();
       return this;
     }
   }
@@ -1453,44 +1430,37 @@ public sealed class SensorSettings : pb::ExtendableMessage<SensorSettings, Senso
   protected override pb::FieldAccess.FieldAccessorTable<SensorSettings, SensorSettings.Builder> InternalFieldAccessors {
     get { return global::Config.internal__static_SensorSettings__FieldAccessorTable; }
   }
-  public const int SensorFieldNumber = 32;
   public static pb::GeneratedExtensionBase<SensorSettings> Sensor;
-  public const int AttachedSensorIdFieldNumber = 1;
   private bool hasAttachedSensorId;
   private ulong attachedSensorId_;
   public bool HasAttachedSensorId { get { return hasAttachedSensorId; } }
   public ulong AttachedSensorId { get { return attachedSensorId_; } }
-  public const int ScaledSeriesFieldNumber = 2;
   private pbc::PopsicleList<global::Scaling> scaledSeries_ = new pbc::PopsicleList<global::Scaling>();
   public scg::IList<global::Scaling> ScaledSeriesList { get { return scaledSeries_; } }
   public int ScaledSeriesCount { get { return scaledSeries_.Count; } }
   public global::Scaling GetScaledSeries(int index) { return scaledSeries_[index]; }
-  public const int EncodingFieldNumber = 3;
   private bool hasEncoding;
   private global::EncodingType encoding_ = global::EncodingType.REAL;
   public bool HasEncoding { get { return hasEncoding; } }
   public global::EncodingType Encoding { get { return encoding_; } }
-  public const int TransferFunctionTypeFieldNumber = 4;
   private bool hasTransferFunctionType;
   private global::TransferFuncType transferFunctionType_ = global::TransferFuncType.ONSET_TEMPERATURE;
   public bool HasTransferFunctionType { get { return hasTransferFunctionType; } }
   public global::TransferFuncType TransferFunctionType { get { return transferFunctionType_; } }
-  public const int ForwardTransferCoefficientsFieldNumber = 5;
   private pbc::PopsicleList<float> forwardTransferCoefficients_ = new pbc::PopsicleList<float>();
+  private int forwardTransferCoefficientsMemoizedSerializedSize;
   public scg::IList<float> ForwardTransferCoefficientsList { get { return forwardTransferCoefficients_; } }
   public int ForwardTransferCoefficientsCount { get { return forwardTransferCoefficients_.Count; } }
   public float GetForwardTransferCoefficients(int index) { return forwardTransferCoefficients_[index]; }
-  public const int ReverseTransferCoefficientsFieldNumber = 6;
   private pbc::PopsicleList<float> reverseTransferCoefficients_ = new pbc::PopsicleList<float>();
+  private int reverseTransferCoefficientsMemoizedSerializedSize;
   public scg::IList<float> ReverseTransferCoefficientsList { get { return reverseTransferCoefficients_; } }
   public int ReverseTransferCoefficientsCount { get { return reverseTransferCoefficients_.Count; } }
   public float GetReverseTransferCoefficients(int index) { return reverseTransferCoefficients_[index]; }
-  public const int PrecisionInDigitsFieldNumber = 7;
   private bool hasPrecisionInDigits;
   private int precisionInDigits_;
   public bool HasPrecisionInDigits { get { return hasPrecisionInDigits; } }
   public int PrecisionInDigits { get { return precisionInDigits_; } }
-  public const int DirectionFieldNumber = 8;
   private bool hasDirection;
   private global::SensorDirection direction_ = global::SensorDirection.DIRECT_MEASUREMENTS;
   public bool HasDirection { get { return hasDirection; } }
@@ -1517,10 +1487,10 @@ public sealed class SensorSettings : pb::ExtendableMessage<SensorSettings, Senso
       output.WriteEnum(4, "transferFunctionType", (int) TransferFunctionType, TransferFunctionType);
     }
     if (forwardTransferCoefficients_.Count > 0) {
-      output.WriteFloatArray(5, "forwardTransferCoefficients", forwardTransferCoefficients_);
+      output.WritePackedFloatArray(5, "forwardTransferCoefficients", forwardTransferCoefficientsMemoizedSerializedSize, forwardTransferCoefficients_);
     }
     if (reverseTransferCoefficients_.Count > 0) {
-      output.WriteFloatArray(6, "reverseTransferCoefficients", reverseTransferCoefficients_);
+      output.WritePackedFloatArray(6, "reverseTransferCoefficients", reverseTransferCoefficientsMemoizedSerializedSize, reverseTransferCoefficients_);
     }
     if (hasPrecisionInDigits) {
       output.WriteInt32(7, "precisionInDigits", PrecisionInDigits);
@@ -1549,8 +1519,14 @@ public sealed class SensorSettings : pb::ExtendableMessage<SensorSettings, Senso
     if (hasTransferFunctionType) {
       size += pb::CodedOutputStream.ComputeEnumSize(4, (int) TransferFunctionType);
     }
-    size += (4 + 1) * forwardTransferCoefficients_.Count;
-    size += (4 + 1) * reverseTransferCoefficients_.Count;
+    forwardTransferCoefficientsMemoizedSerializedSize = 4 * forwardTransferCoefficients_.Count;
+    if (forwardTransferCoefficients_.Count != 0) {
+      size += 1 + forwardTransferCoefficientsMemoizedSerializedSize + pb::CodedOutputStream.ComputeInt32SizeNoTag(forwardTransferCoefficientsMemoizedSerializedSize);
+    }
+    reverseTransferCoefficientsMemoizedSerializedSize = 4 * reverseTransferCoefficients_.Count;
+    if (reverseTransferCoefficients_.Count != 0) {
+      size += 1 + reverseTransferCoefficientsMemoizedSerializedSize + pb::CodedOutputStream.ComputeInt32SizeNoTag(reverseTransferCoefficientsMemoizedSerializedSize);
+    }
     if (hasPrecisionInDigits) {
       size += pb::CodedOutputStream.ComputeInt32Size(7, PrecisionInDigits);
     }
@@ -1572,7 +1548,6 @@ public sealed class SensorSettings : pb::ExtendableMessage<SensorSettings, Senso
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(SensorSettings prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::ExtendableBuilder<SensorSettings, Builder> {
     private SensorSettings result = new SensorSettings();
     protected override Builder ThisBuilder { get { return this; } }
@@ -1764,7 +1739,6 @@ public sealed class Scaling : pb::GeneratedMessage<Scaling, Scaling.Builder> {
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(Scaling prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<Scaling, Builder> {
     private Scaling result = new Scaling();
     protected override Builder ThisBuilder { get { return this; } }
@@ -1797,7 +1771,12 @@ public sealed class Scaling : pb::GeneratedMessage<Scaling, Scaling.Builder> {
       return MergeFrom(input, pb::ExtensionRegistry.Empty);
     }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+      pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+      }
+      this.UnknownFields = unknownFields.Build();
       return this;
     }
   }
@@ -1816,22 +1795,18 @@ public sealed class HoboInfo : pb::GeneratedMessage<HoboInfo, HoboInfo.Builder> 
   protected override pb::FieldAccess.FieldAccessorTable<HoboInfo, HoboInfo.Builder> InternalFieldAccessors {
     get { return global::Config.internal__static_HoboInfo__FieldAccessorTable; }
   }
-  public const int LabelFieldNumber = 1;
   private bool hasLabel;
   private string label_ = "";
   public bool HasLabel { get { return hasLabel; } }
   public string Label { get { return label_; } }
-  public const int LocationFieldNumber = 2;
   private bool hasLocation;
   private global::Location location_;
   public bool HasLocation { get { return hasLocation; } }
   public global::Location Location { get { return location_ ?? global::Location.DefaultInstance; } }
-  public const int DeploymentNameFieldNumber = 3;
   private bool hasDeploymentName;
   private string deploymentName_ = "";
   public bool HasDeploymentName { get { return hasDeploymentName; } }
   public string DeploymentName { get { return deploymentName_; } }
-  public const int TimeZoneOffsetFieldNumber = 4;
   private bool hasTimeZoneOffset;
   private int timeZoneOffset_;
   public bool HasTimeZoneOffset { get { return hasTimeZoneOffset; } }
@@ -1882,7 +1857,6 @@ public sealed class HoboInfo : pb::GeneratedMessage<HoboInfo, HoboInfo.Builder> 
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(HoboInfo prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<HoboInfo, Builder> {
     private HoboInfo result = new HoboInfo();
     protected override Builder ThisBuilder { get { return this; } }
@@ -2017,12 +1991,10 @@ public sealed class MemoryConfig : pb::GeneratedMessage<MemoryConfig, MemoryConf
   protected override pb::FieldAccess.FieldAccessorTable<MemoryConfig, MemoryConfig.Builder> InternalFieldAccessors {
     get { return global::Config.internal__static_MemoryConfig__FieldAccessorTable; }
   }
-  public const int FlashPageSizeFieldNumber = 1;
   private bool hasFlashPageSize;
   private uint flashPageSize_;
   public bool HasFlashPageSize { get { return hasFlashPageSize; } }
   public uint FlashPageSize { get { return flashPageSize_; } }
-  public const int MemorySizeFieldNumber = 2;
   private bool hasMemorySize;
   private uint memorySize_;
   public bool HasMemorySize { get { return hasMemorySize; } }
@@ -2061,7 +2033,6 @@ public sealed class MemoryConfig : pb::GeneratedMessage<MemoryConfig, MemoryConf
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(MemoryConfig prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<MemoryConfig, Builder> {
     private MemoryConfig result = new MemoryConfig();
     protected override Builder ThisBuilder { get { return this; } }
@@ -2162,7 +2133,6 @@ public sealed class LoggingConfig : pb::GeneratedMessage<LoggingConfig, LoggingC
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(LoggingConfig prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<LoggingConfig, Builder> {
     private LoggingConfig result = new LoggingConfig();
     protected override Builder ThisBuilder { get { return this; } }
@@ -2195,7 +2165,12 @@ public sealed class LoggingConfig : pb::GeneratedMessage<LoggingConfig, LoggingC
       return MergeFrom(input, pb::ExtensionRegistry.Empty);
     }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+      pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+      }
+      this.UnknownFields = unknownFields.Build();
       return this;
     }
   }
@@ -2221,7 +2196,6 @@ public sealed class Location : pb::GeneratedMessage<Location, Location.Builder> 
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(Location prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<Location, Builder> {
     private Location result = new Location();
     protected override Builder ThisBuilder { get { return this; } }
@@ -2254,7 +2228,12 @@ public sealed class Location : pb::GeneratedMessage<Location, Location.Builder> 
       return MergeFrom(input, pb::ExtensionRegistry.Empty);
     }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+      pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+      }
+      this.UnknownFields = unknownFields.Build();
       return this;
     }
   }
@@ -2280,7 +2259,6 @@ public sealed class NetworkingSettings : pb::GeneratedMessage<NetworkingSettings
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(NetworkingSettings prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<NetworkingSettings, Builder> {
     private NetworkingSettings result = new NetworkingSettings();
     protected override Builder ThisBuilder { get { return this; } }
@@ -2313,7 +2291,12 @@ public sealed class NetworkingSettings : pb::GeneratedMessage<NetworkingSettings
       return MergeFrom(input, pb::ExtensionRegistry.Empty);
     }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+      pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+      }
+      this.UnknownFields = unknownFields.Build();
       return this;
     }
   }

@@ -28,19 +28,19 @@ public static class Data {
   static Data() {
     byte[] descriptorData = global::System.Convert.FromBase64String(
         string.Concat(
-          "CgpkYXRhLnByb3RvIocCCgpTZW5zb3JEYXRhEhAKA3VpZBgBIAEoDVIDdWlk",
+          "CgpkYXRhLnByb3RvIosCCgpTZW5zb3JEYXRhEhAKA3VpZBgBIAEoDVIDdWlk",
           "EhIKBHRpbWUYAiABKA1SBHRpbWUSIgoMdW5zaWduZWREYXRhGAMgAygNUgx1",
-          "bnNpZ25lZERhdGESHAoJZmxvYXREYXRhGAQgAygCUglmbG9hdERhdGESGgoI",
-          "ZGF0YUluZm8YBSABKARSCGRhdGFJbmZvEisKCHN0YXRUeXBlGAYgASgOMg8u",
-          "U3RhdGlzdGljc1R5cGVSCHN0YXRUeXBlEh4KCmNoYW5uZWxOdW0YByABKA1S",
-          "CmNoYW5uZWxOdW0SKAoPbG9nZ2luZ0ludGVydmFsGAggASgNUg9sb2dnaW5n",
-          "SW50ZXJ2YWwiEQoPTXVsdGlTZW5zb3JEYXRhKj4KDlN0YXRpc3RpY3NUeXBl",
-          "EggKBE5PTkUQABIHCgNNSU4QARIHCgNNQVgQAhIHCgNBVkcQBBIHCgNTVEQQ",
-          "CCrNAQoIRGF0YUluZm8SEQoNVU5MT0dHRURfREFUQRABEhAKDFNFTlNPUl9F",
-          "UlJPUhACEhIKDk1JU1NJTkdfU0VOU09SEAQSHQoZUkVBRElOR19PVVRfT0Zf",
-          "UkFOR0VfSElHSBAIEhwKGFJFQURJTkdfT1VUX09GX1JBTkdFX0xPVxAQEh0K",
-          "GVNFTlNPUl9PVVRfT0ZfQ0FMSUJSQVRJT04QIBISCg5TRU5TT1JfRVhQSVJF",
-          "RBBAEhgKE0JVUlNUX0lOVEVSVkFMX1VTRUQQgAE="));
+          "bnNpZ25lZERhdGESIAoJZmxvYXREYXRhGAQgAygCQgIQAVIJZmxvYXREYXRh",
+          "EhoKCGRhdGFJbmZvGAUgASgEUghkYXRhSW5mbxIrCghzdGF0VHlwZRgGIAEo",
+          "DjIPLlN0YXRpc3RpY3NUeXBlUghzdGF0VHlwZRIeCgpjaGFubmVsTnVtGAcg",
+          "ASgNUgpjaGFubmVsTnVtEigKD2xvZ2dpbmdJbnRlcnZhbBgIIAEoDVIPbG9n",
+          "Z2luZ0ludGVydmFsIhEKD011bHRpU2Vuc29yRGF0YSo+Cg5TdGF0aXN0aWNz",
+          "VHlwZRIICgROT05FEAASBwoDTUlOEAESBwoDTUFYEAISBwoDQVZHEAQSBwoD",
+          "U1REEAgqzQEKCERhdGFJbmZvEhEKDVVOTE9HR0VEX0RBVEEQARIQCgxTRU5T",
+          "T1JfRVJST1IQAhISCg5NSVNTSU5HX1NFTlNPUhAEEh0KGVJFQURJTkdfT1VU",
+          "X09GX1JBTkdFX0hJR0gQCBIcChhSRUFESU5HX09VVF9PRl9SQU5HRV9MT1cQ",
+          "EBIdChlTRU5TT1JfT1VUX09GX0NBTElCUkFUSU9OECASEgoOU0VOU09SX0VY",
+          "UElSRUQQQBIYChNCVVJTVF9JTlRFUlZBTF9VU0VEEIAB"));
     pbd::FileDescriptor.InternalDescriptorAssigner assigner = delegate(pbd::FileDescriptor root) {
       descriptor = root;
       internal__static_SensorData__Descriptor = Descriptor.MessageTypes[0];

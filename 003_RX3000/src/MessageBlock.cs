@@ -20,57 +20,46 @@ public sealed class MessageBlock : pb::GeneratedMessage<MessageBlock, MessageBlo
   protected override pb::FieldAccess.FieldAccessorTable<MessageBlock, MessageBlock.Builder> InternalFieldAccessors {
     get { return global::Proto.HOBO.internal__static_MessageBlock__FieldAccessorTable; }
   }
-  public const int ConfigFieldNumber = 1;
   private pbc::PopsicleList<global::ConfigRecord> config_ = new pbc::PopsicleList<global::ConfigRecord>();
   public scg::IList<global::ConfigRecord> ConfigList { get { return config_; } }
   public int ConfigCount { get { return config_.Count; } }
   public global::ConfigRecord GetConfig(int index) { return config_[index]; }
-  public const int CommandFieldNumber = 2;
   private pbc::PopsicleList<global::Command> command_ = new pbc::PopsicleList<global::Command>();
   public scg::IList<global::Command> CommandList { get { return command_; } }
   public int CommandCount { get { return command_.Count; } }
   public global::Command GetCommand(int index) { return command_[index]; }
-  public const int CmdResponseFieldNumber = 3;
   private pbc::PopsicleList<global::CommandResponse> cmdResponse_ = new pbc::PopsicleList<global::CommandResponse>();
   public scg::IList<global::CommandResponse> CmdResponseList { get { return cmdResponse_; } }
   public int CmdResponseCount { get { return cmdResponse_.Count; } }
   public global::CommandResponse GetCmdResponse(int index) { return cmdResponse_[index]; }
-  public const int SensorDataFieldNumber = 4;
   private pbc::PopsicleList<global::SensorData> sensorData_ = new pbc::PopsicleList<global::SensorData>();
   public scg::IList<global::SensorData> SensorDataList { get { return sensorData_; } }
   public int SensorDataCount { get { return sensorData_.Count; } }
   public global::SensorData GetSensorData(int index) { return sensorData_[index]; }
-  public const int MultiSensorDataFieldNumber = 5;
   private pbc::PopsicleList<global::MultiSensorData> multiSensorData_ = new pbc::PopsicleList<global::MultiSensorData>();
   public scg::IList<global::MultiSensorData> MultiSensorDataList { get { return multiSensorData_; } }
   public int MultiSensorDataCount { get { return multiSensorData_.Count; } }
   public global::MultiSensorData GetMultiSensorData(int index) { return multiSensorData_[index]; }
-  public const int EventFieldNumber = 6;
   private pbc::PopsicleList<global::Event> event_ = new pbc::PopsicleList<global::Event>();
   public scg::IList<global::Event> EventList { get { return event_; } }
   public int EventCount { get { return event_.Count; } }
   public global::Event GetEvent(int index) { return event_[index]; }
-  public const int AlarmConfigFieldNumber = 7;
   private pbc::PopsicleList<global::AlarmConfig> alarmConfig_ = new pbc::PopsicleList<global::AlarmConfig>();
   public scg::IList<global::AlarmConfig> AlarmConfigList { get { return alarmConfig_; } }
   public int AlarmConfigCount { get { return alarmConfig_.Count; } }
   public global::AlarmConfig GetAlarmConfig(int index) { return alarmConfig_[index]; }
-  public const int AlarmFieldNumber = 8;
   private pbc::PopsicleList<global::Alarm> alarm_ = new pbc::PopsicleList<global::Alarm>();
   public scg::IList<global::Alarm> AlarmList { get { return alarm_; } }
   public int AlarmCount { get { return alarm_.Count; } }
   public global::Alarm GetAlarm(int index) { return alarm_[index]; }
-  public const int BlockHeaderFieldNumber = 9;
   private pbc::PopsicleList<global::BlockHeader> blockHeader_ = new pbc::PopsicleList<global::BlockHeader>();
   public scg::IList<global::BlockHeader> BlockHeaderList { get { return blockHeader_; } }
   public int BlockHeaderCount { get { return blockHeader_.Count; } }
   public global::BlockHeader GetBlockHeader(int index) { return blockHeader_[index]; }
-  public const int Filler1FieldNumber = 10;
   private pbc::PopsicleList<pb::ByteString> filler1_ = new pbc::PopsicleList<pb::ByteString>();
   public scg::IList<pb::ByteString> Filler1List { get { return filler1_; } }
   public int Filler1Count { get { return filler1_.Count; } }
   public pb::ByteString GetFiller1(int index) { return filler1_[index]; }
-  public const int SrwStateFieldNumber = 11;
   private pbc::PopsicleList<global::Proto.SrwState> srwState_ = new pbc::PopsicleList<global::Proto.SrwState>();
   public scg::IList<global::Proto.SrwState> SrwStateList { get { return srwState_; } }
   public int SrwStateCount { get { return srwState_.Count; } }
@@ -178,7 +167,6 @@ public sealed class MessageBlock : pb::GeneratedMessage<MessageBlock, MessageBlo
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(MessageBlock prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<MessageBlock, Builder> {
     private MessageBlock result = new MessageBlock();
     protected override Builder ThisBuilder { get { return this; } }

@@ -20,42 +20,35 @@ public sealed class SensorData : pb::GeneratedMessage<SensorData, SensorData.Bui
   protected override pb::FieldAccess.FieldAccessorTable<SensorData, SensorData.Builder> InternalFieldAccessors {
     get { return global::Data.internal__static_SensorData__FieldAccessorTable; }
   }
-  public const int UidFieldNumber = 1;
   private bool hasUid;
   private uint uid_;
   public bool HasUid { get { return hasUid; } }
   public uint Uid { get { return uid_; } }
-  public const int TimeFieldNumber = 2;
   private bool hasTime;
   private uint time_;
   public bool HasTime { get { return hasTime; } }
   public uint Time { get { return time_; } }
-  public const int UnsignedDataFieldNumber = 3;
   private pbc::PopsicleList<uint> unsignedData_ = new pbc::PopsicleList<uint>();
   public scg::IList<uint> UnsignedDataList { get { return unsignedData_; } }
   public int UnsignedDataCount { get { return unsignedData_.Count; } }
   public uint GetUnsignedData(int index) { return unsignedData_[index]; }
-  public const int FloatDataFieldNumber = 4;
   private pbc::PopsicleList<float> floatData_ = new pbc::PopsicleList<float>();
+  private int floatDataMemoizedSerializedSize;
   public scg::IList<float> FloatDataList { get { return floatData_; } }
   public int FloatDataCount { get { return floatData_.Count; } }
   public float GetFloatData(int index) { return floatData_[index]; }
-  public const int DataInfoFieldNumber = 5;
   private bool hasDataInfo;
   private ulong dataInfo_;
   public bool HasDataInfo { get { return hasDataInfo; } }
   public ulong DataInfo { get { return dataInfo_; } }
-  public const int StatTypeFieldNumber = 6;
   private bool hasStatType;
   private global::StatisticsType statType_ = global::StatisticsType.NONE;
   public bool HasStatType { get { return hasStatType; } }
   public global::StatisticsType StatType { get { return statType_; } }
-  public const int ChannelNumFieldNumber = 7;
   private bool hasChannelNum;
   private uint channelNum_;
   public bool HasChannelNum { get { return hasChannelNum; } }
   public uint ChannelNum { get { return channelNum_; } }
-  public const int LoggingIntervalFieldNumber = 8;
   private bool hasLoggingInterval;
   private uint loggingInterval_;
   public bool HasLoggingInterval { get { return hasLoggingInterval; } }
@@ -73,7 +66,7 @@ public sealed class SensorData : pb::GeneratedMessage<SensorData, SensorData.Bui
       output.WriteUInt32Array(3, "unsignedData", unsignedData_);
     }
     if (floatData_.Count > 0) {
-      output.WriteFloatArray(4, "floatData", floatData_);
+      output.WritePackedFloatArray(4, "floatData", floatDataMemoizedSerializedSize, floatData_);
     }
     if (hasDataInfo) {
       output.WriteUInt64(5, "dataInfo", DataInfo);
@@ -105,7 +98,10 @@ public sealed class SensorData : pb::GeneratedMessage<SensorData, SensorData.Bui
       size += pb::CodedOutputStream.ComputeUInt32SizeNoTag(element);
     }
     size += 1 * unsignedData_.Count;
-    size += (4 + 1) * floatData_.Count;
+    floatDataMemoizedSerializedSize = 4 * floatData_.Count;
+    if (floatData_.Count != 0) {
+      size += 1 + floatDataMemoizedSerializedSize + pb::CodedOutputStream.ComputeInt32SizeNoTag(floatDataMemoizedSerializedSize);
+    }
     if (hasDataInfo) {
       size += pb::CodedOutputStream.ComputeUInt64Size(5, DataInfo);
     }
@@ -131,7 +127,6 @@ public sealed class SensorData : pb::GeneratedMessage<SensorData, SensorData.Bui
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(SensorData prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<SensorData, Builder> {
     private SensorData result = new SensorData();
     protected override Builder ThisBuilder { get { return this; } }
@@ -309,7 +304,6 @@ public sealed class MultiSensorData : pb::GeneratedMessage<MultiSensorData, Mult
   public override Builder ToBuilder() { return CreateBuilder(this); }
   public override Builder CreateBuilderForType() { return new Builder(); }
   public static Builder CreateBuilder(MultiSensorData prototype) { return new Builder().MergeFrom(prototype); }
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed class Builder : pb::GeneratedBuilder<MultiSensorData, Builder> {
     private MultiSensorData result = new MultiSensorData();
     protected override Builder ThisBuilder { get { return this; } }
@@ -342,7 +336,12 @@ public sealed class MultiSensorData : pb::GeneratedMessage<MultiSensorData, Mult
       return MergeFrom(input, pb::ExtensionRegistry.Empty);
     }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+      pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+      }
+      this.UnknownFields = unknownFields.Build();
       return this;
     }
   }

@@ -27,7 +27,6 @@ namespace Proto {
     public override Builder ToBuilder() { return CreateBuilder(this); }
     public override Builder CreateBuilderForType() { return new Builder(); }
     public static Builder CreateBuilder(SrwState prototype) { return new Builder().MergeFrom(prototype); }
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public sealed class Builder : pb::GeneratedBuilder<SrwState, Builder> {
       private SrwState result = new SrwState();
       protected override Builder ThisBuilder { get { return this; } }
@@ -60,7 +59,12 @@ namespace Proto {
         return MergeFrom(input, pb::ExtensionRegistry.Empty);
       }
       public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-        this.UnknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields).MergeFrom(input).Build();
+        pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+        uint tag;
+        string field_name;
+        while (input.ReadTag(out tag, out field_name) && ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name)) {
+        }
+        this.UnknownFields = unknownFields.Build();
         return this;
       }
     }
