@@ -6,7 +6,9 @@ using System.Threading;
 using RX3000.Business;
 using RX3000.Business.App;
 using RX3000.Business.Services;
+using RX3000.Business.TransferFunctions;
 using RX3000.Core.IoC;
+using RX3000.ProtoBuf.DTO;
 using Xunit;
 
 namespace RX3000.Tests
@@ -128,6 +130,29 @@ namespace RX3000.Tests
             var error = Assert.Throws<Exception>(() => svc.ProgramFile(buffer, "page failed", ref page, ref valid, ref length, ref waiter, (m, _) => { },
                 (device, command, data) => waiter.Set(), HT_Device.Bootloader, HT_Commands.Write_ARM_Flash, () => { }));
             Assert.Equal("page failed", error.Message);
+        }
+
+        [Fact]
+        public void XferFunctionFactoryGivesAndRunsTheEvaluatorOfASensor()
+        {
+            TransferFunctionLibrary.libraryJsonFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TransferFunctionLibrary.json");
+            var analog = new SensorDto { SensorType = SensorType.ANALOG_SENSOR, Enabled = true, AnalogSensorMode = SensorDtoAnalogSensorMode.VOLTAGE, AnalogSensorMaxValue = 5.1f, ModelNumber = "AV-1", SerialNumber = "1-1" };
+            var linear = XferFunctionFactory.GetXferFunctionEvaluator(analog, out var record);
+            Assert.Equal((53, 5.13070187), (record.id, linear.xfer(new[] { 4095 })));
+
+            var smart = XferFunctionFactory.GetXferFunctionEvaluator(new SensorDto { SensorType = SensorType.OBUS_SENSOR, ModelNumber = "SS-TEMP-01", SerialNumber = "20123456-1" });
+            Assert.Equal(42.52, smart.xfer(new[] { 2048 }), 2);
+            Assert.Equal(0.01, ((XferDataSmartSensor)smart.getParameters()).getRoundingValue());
+
+            var formula = XferFunctionFactory.GetXferFunctionEvaluator(new SensorDto { SensorType = SensorType.MODBUS_SENSOR, ModelNumber = "FS-LEVEL", SerialNumber = "7" });
+            Assert.Equal(80, formula.xfer(new[] { 1200 }), 6);
+
+            var unknown = Assert.Throws<Exception>(() => XferFunctionFactory.GetXferFunctionEvaluator(new SensorDto { SensorType = SensorType.MODBUS_SENSOR, ModelNumber = "XX-NONE", SerialNumber = "7" }));
+            Assert.Equal("Unable to find transfer function", unknown.Message);
+
+            var formatter = PrecisionUtilities.createValuePattAndRoundingVal(PrecisionUtilities.calculateBasePrecision(12, 0, 10), 1);
+            Assert.Equal(new[] { "#,##0.000;-#,##0.000", "#,##0.0;-#,##0.0" }, formatter.getValuePatterns());
+            Assert.Equal(new[] { 0.001, 0.1 }, formatter.getRoundingValues());
         }
     }
 }

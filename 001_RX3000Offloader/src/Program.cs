@@ -24,6 +24,7 @@ namespace RX3000_Offloader
                 // This must run before any window is created, or Windows Forms throws.
                 Application.SetCompatibleTextRenderingDefault(false);
 
+                RX3000.Business.TransferFunctions.TransferFunctionLibrary.libraryJsonFile = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TransferFunctionLibrary.json");
                 var mainForm = IocContainerManager.Instance.Create<IMainFormSvc>();
                 Application.Run(mainForm as Form);
             }
