@@ -11,7 +11,6 @@ namespace Google.ProtocolBuffers {
     bool ReadUInt32(ref uint value);
     bool ReadUInt64(ref ulong value);
     bool ReadInt32(ref int value);
-    bool ReadSInt32(ref int value);
     bool ReadFixed32(ref uint value);
     bool ReadBool(ref bool value);
     bool ReadFloat(ref float value);
@@ -29,7 +28,6 @@ namespace Google.ProtocolBuffers {
     void WriteUInt32(int fieldNumber, string fieldName, uint value);
     void WriteUInt64(int fieldNumber, string fieldName, ulong value);
     void WriteInt32(int fieldNumber, string fieldName, int value);
-    void WriteSInt32(int fieldNumber, string fieldName, int value);
     void WriteFixed32(int fieldNumber, string fieldName, uint value);
     void WriteBool(int fieldNumber, string fieldName, bool value);
     void WriteFloat(int fieldNumber, string fieldName, float value);
@@ -62,7 +60,6 @@ namespace Google.ProtocolBuffers {
     public bool ReadUInt32(ref uint value) { value = Input.ReadUInt32(); return true; }
     public bool ReadUInt64(ref ulong value) { value = Input.ReadUInt64(); return true; }
     public bool ReadInt32(ref int value) { value = Input.ReadInt32(); return true; }
-    public bool ReadSInt32(ref int value) { value = Input.ReadSInt32(); return true; }
     public bool ReadFixed32(ref uint value) { value = Input.ReadFixed32(); return true; }
     public bool ReadBool(ref bool value) { value = Input.ReadBool(); return true; }
     public bool ReadFloat(ref float value) { value = Input.ReadFloat(); return true; }
@@ -118,7 +115,6 @@ namespace Google.ProtocolBuffers {
     public static int ComputeUInt32Size(int fieldNumber, uint value) { return TagSize(fieldNumber) + gp.CodedOutputStream.ComputeUInt32Size(value); }
     public static int ComputeUInt64Size(int fieldNumber, ulong value) { return TagSize(fieldNumber) + gp.CodedOutputStream.ComputeUInt64Size(value); }
     public static int ComputeInt32Size(int fieldNumber, int value) { return TagSize(fieldNumber) + gp.CodedOutputStream.ComputeInt32Size(value); }
-    public static int ComputeSInt32Size(int fieldNumber, int value) { return TagSize(fieldNumber) + gp.CodedOutputStream.ComputeSInt32Size(value); }
     public static int ComputeFixed32Size(int fieldNumber, uint value) { return TagSize(fieldNumber) + 4; }
     public static int ComputeBoolSize(int fieldNumber, bool value) { return TagSize(fieldNumber) + 1; }
     public static int ComputeFloatSize(int fieldNumber, float value) { return TagSize(fieldNumber) + 4; }
@@ -129,6 +125,7 @@ namespace Google.ProtocolBuffers {
       return TagSize(fieldNumber) + gp.CodedOutputStream.ComputeLengthSize(value.SerializedSize) + value.SerializedSize;
     }
     public static int ComputeUInt32SizeNoTag(uint value) { return gp.CodedOutputStream.ComputeUInt32Size(value); }
+    public static int ComputeEnumSizeNoTag(int value) { return gp.CodedOutputStream.ComputeEnumSize(value); }
     public static int ComputeInt32SizeNoTag(int value) { return gp.CodedOutputStream.ComputeInt32Size(value); }
     public static int ComputeBytesSizeNoTag(ByteString value) { return gp.CodedOutputStream.ComputeBytesSize(value.Value); }
 
@@ -136,7 +133,6 @@ namespace Google.ProtocolBuffers {
     public void WriteUInt32(int fieldNumber, string fieldName, uint value) { Tag(fieldNumber, WireType.Varint); Output.WriteUInt32(value); }
     public void WriteUInt64(int fieldNumber, string fieldName, ulong value) { Tag(fieldNumber, WireType.Varint); Output.WriteUInt64(value); }
     public void WriteInt32(int fieldNumber, string fieldName, int value) { Tag(fieldNumber, WireType.Varint); Output.WriteInt32(value); }
-    public void WriteSInt32(int fieldNumber, string fieldName, int value) { Tag(fieldNumber, WireType.Varint); Output.WriteSInt32(value); }
     public void WriteFixed32(int fieldNumber, string fieldName, uint value) { Tag(fieldNumber, WireType.Fixed32); Output.WriteFixed32(value); }
     public void WriteBool(int fieldNumber, string fieldName, bool value) { Tag(fieldNumber, WireType.Varint); Output.WriteBool(value); }
     public void WriteFloat(int fieldNumber, string fieldName, float value) { Tag(fieldNumber, WireType.Fixed32); Output.WriteFloat(value); }

@@ -55,7 +55,8 @@ namespace Google.ProtocolBuffers.Descriptors {
 
 namespace Google.ProtocolBuffers.FieldAccess {
   // propertyNames follow the descriptor's fields in declaration order; a repeated field is read from its
-  // "<name>List" property, a singular one from "<name>" when "Has<name>" is true.
+  // "<name>List" property, a singular one from "<name>" when "Has<name>" is true. A field whose message has
+  // no such property is left out (a message may keep such a field among its unknown fields).
   public sealed class FieldAccessorTable<TMessage, TBuilder> {
     private readonly string[] propertyNames;
     private List<KeyValuePair<gpr.FieldDescriptor, PropertyInfo[]>> accessors;
@@ -77,6 +78,7 @@ namespace Google.ProtocolBuffers.FieldAccess {
       }
       foreach (var accessor in accessors) {
         PropertyInfo[] properties = accessor.Value;
+        if (properties[0] == null) continue;
         object value = properties[0].GetValue(message, null);
         bool set = accessor.Key.IsRepeated ? ((IEnumerable) value).Cast<object>().Any()
             : properties[1] == null || (bool) properties[1].GetValue(message, null);
