@@ -125,7 +125,6 @@ namespace Google.ProtocolBuffers {
       return TagSize(fieldNumber) + gp.CodedOutputStream.ComputeLengthSize(value.SerializedSize) + value.SerializedSize;
     }
     public static int ComputeUInt32SizeNoTag(uint value) { return gp.CodedOutputStream.ComputeUInt32Size(value); }
-    public static int ComputeEnumSizeNoTag(int value) { return gp.CodedOutputStream.ComputeEnumSize(value); }
     public static int ComputeInt32SizeNoTag(int value) { return gp.CodedOutputStream.ComputeInt32Size(value); }
     public static int ComputeBytesSizeNoTag(ByteString value) { return gp.CodedOutputStream.ComputeBytesSize(value.Value); }
 

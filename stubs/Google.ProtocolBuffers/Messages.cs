@@ -10,9 +10,7 @@ namespace Google.ProtocolBuffers {
   public interface IMessage {
     int SerializedSize { get; }
     bool IsInitialized { get; }
-    MessageDescriptor DescriptorForType { get; }
     void WriteTo(ICodedOutputStream output);
-    byte[] ToByteArray();
     IBuilder WeakCreateBuilderForType();
     IBuilder WeakToBuilder();
   }

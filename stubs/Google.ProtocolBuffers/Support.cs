@@ -15,20 +15,6 @@ namespace Google.ProtocolBuffers {
     internal ByteString(gp.ByteString value) { Value = value; }
 
     public static readonly ByteString Empty = new ByteString(gp.ByteString.Empty);
-
-    public static ByteString CopyFrom(byte[] bytes) {
-      return new ByteString(gp.ByteString.CopyFrom(bytes));
-    }
-    public byte[] ToByteArray() {
-      return Value.ToByteArray();
-    }
-    public override bool Equals(object obj) {
-      ByteString other = obj as ByteString;
-      return other != null && Value.Equals(other.Value);
-    }
-    public override int GetHashCode() {
-      return Value.GetHashCode();
-    }
   }
 
   public static class ThrowHelper {
@@ -70,7 +56,7 @@ namespace Google.ProtocolBuffers {
     }
     private static string Format(object value) {
       if (value is string) return Quote(Encoding.UTF8.GetBytes((string) value));
-      if (value is ByteString) return Quote(((ByteString) value).ToByteArray());
+      if (value is ByteString) return Quote(((ByteString) value).Value.ToByteArray());
       if (value is bool) return (bool) value ? "true" : "false";
       if (value is float) return ((float) value).ToString("R", CultureInfo.InvariantCulture);
       return Convert.ToString(value, CultureInfo.InvariantCulture);

@@ -12,7 +12,7 @@ namespace Google.ProtocolBuffers {
     private readonly SortedDictionary<int, List<KeyValuePair<WireType, object>>> fields;
     private UnknownFieldSet(SortedDictionary<int, List<KeyValuePair<WireType, object>>> fields) { this.fields = fields; }
 
-    public static readonly UnknownFieldSet DefaultInstance = new UnknownFieldSet(new SortedDictionary<int, List<KeyValuePair<WireType, object>>>());
+    internal static readonly UnknownFieldSet DefaultInstance = new UnknownFieldSet(new SortedDictionary<int, List<KeyValuePair<WireType, object>>>());
 
     public static Builder CreateBuilder(UnknownFieldSet original) {
       return new Builder().MergeFrom(original);
