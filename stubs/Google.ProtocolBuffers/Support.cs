@@ -15,6 +15,8 @@ namespace Google.ProtocolBuffers {
     internal ByteString(gp.ByteString value) { Value = value; }
 
     public static readonly ByteString Empty = new ByteString(gp.ByteString.Empty);
+
+    public static ByteString CopyFrom(byte[] bytes) { return new ByteString(gp.ByteString.CopyFrom(bytes)); }
   }
 
   public static class ThrowHelper {
