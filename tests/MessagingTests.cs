@@ -15,7 +15,7 @@ namespace RX3000.Tests
 
         private static IMessagingSvc Svc => IocContainerManager.Instance.Create<IMessagingSvc>();
 
-        private static ConfigRecord.Builder Record(uint uid, ComponentType type, ComponentStatus status, string serial, ComponentInfo.Builder info = null)
+        internal static ConfigRecord.Builder Record(uint uid, ComponentType type, ComponentStatus status, string serial, ComponentInfo.Builder info = null)
         {
             info = (info ?? ComponentInfo.CreateBuilder()).SetComponentType(type).SetSerialNumber(serial).SetModelNumber(" M-" + uid + " ");
             return ConfigRecord.CreateBuilder().SetUid(uid).SetStatus(status).SetInfo(info);
@@ -26,7 +26,7 @@ namespace RX3000.Tests
                 : ComponentInfo.CreateBuilder().SetExtension(ModuleInfo.Module, ModuleInfo.CreateBuilder().SetType(type.Value).Build()))
                 .SetConfigVersion(version).SetTime(time);
 
-        private static MessageBlock.Builder Inventory()
+        internal static MessageBlock.Builder Inventory()
         {
             var analogSettings = ComponentSettings.CreateBuilder().SetEnabled(true).SetExtension(SensorSettings.Sensor,
                 SensorSettings.CreateBuilder().SetExtension(AnalogSensorSettings.Analog, AnalogSensorSettings.CreateBuilder()
