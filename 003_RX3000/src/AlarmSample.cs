@@ -31,10 +31,7 @@ public sealed class AlarmSample : pb::GeneratedMessage<AlarmSample, AlarmSample.
     protected override Builder ThisBuilder { get { return this; } }
     protected override AlarmSample MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new AlarmSample();
-      return this;
-    }
+    public override Builder Clear() { result = new AlarmSample(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::AlarmSample.Descriptor; } }
     public override AlarmSample DefaultInstanceForType { get { return global::AlarmSample.DefaultInstance; } }
@@ -44,19 +41,13 @@ public sealed class AlarmSample : pb::GeneratedMessage<AlarmSample, AlarmSample.
       return returnMe;
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is AlarmSample) {
-        return MergeFrom((AlarmSample) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is AlarmSample ? MergeFrom((AlarmSample) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(AlarmSample other) {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;

@@ -32,10 +32,7 @@ public sealed class CellModemModuleInfo : pb::GeneratedMessage<CellModemModuleIn
     protected override Builder ThisBuilder { get { return this; } }
     protected override CellModemModuleInfo MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new CellModemModuleInfo();
-      return this;
-    }
+    public override Builder Clear() { result = new CellModemModuleInfo(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::CellModemModuleInfo.Descriptor; } }
     public override CellModemModuleInfo DefaultInstanceForType { get { return global::CellModemModuleInfo.DefaultInstance; } }
@@ -45,19 +42,13 @@ public sealed class CellModemModuleInfo : pb::GeneratedMessage<CellModemModuleIn
       return returnMe;
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is CellModemModuleInfo) {
-        return MergeFrom((CellModemModuleInfo) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is CellModemModuleInfo ? MergeFrom((CellModemModuleInfo) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(CellModemModuleInfo other) {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -96,10 +87,7 @@ public sealed class CellModemModuleSettings : pb::GeneratedMessage<CellModemModu
     protected override Builder ThisBuilder { get { return this; } }
     protected override CellModemModuleSettings MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new CellModemModuleSettings();
-      return this;
-    }
+    public override Builder Clear() { result = new CellModemModuleSettings(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::CellModemModuleSettings.Descriptor; } }
     public override CellModemModuleSettings DefaultInstanceForType { get { return global::CellModemModuleSettings.DefaultInstance; } }
@@ -109,19 +97,13 @@ public sealed class CellModemModuleSettings : pb::GeneratedMessage<CellModemModu
       return returnMe;
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is CellModemModuleSettings) {
-        return MergeFrom((CellModemModuleSettings) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is CellModemModuleSettings ? MergeFrom((CellModemModuleSettings) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(CellModemModuleSettings other) {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;

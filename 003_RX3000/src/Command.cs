@@ -93,10 +93,7 @@ public sealed class Command : pb::ExtendableMessage<Command, Command.Builder> {
     protected override Builder ThisBuilder { get { return this; } }
     protected override Command MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new Command();
-      return this;
-    }
+    public override Builder Clear() { result = new Command(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::Command.Descriptor; } }
     public override Command DefaultInstanceForType { get { return global::Command.DefaultInstance; } }
@@ -106,11 +103,7 @@ public sealed class Command : pb::ExtendableMessage<Command, Command.Builder> {
       return returnMe.MakeReadOnly();
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is Command) {
-        return MergeFrom((Command) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is Command ? MergeFrom((Command) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(Command other) {
       if (other.HasType) {
@@ -120,9 +113,7 @@ public sealed class Command : pb::ExtendableMessage<Command, Command.Builder> {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -188,10 +179,7 @@ public sealed class SetTimeCmd : pb::GeneratedMessage<SetTimeCmd, SetTimeCmd.Bui
     protected override Builder ThisBuilder { get { return this; } }
     protected override SetTimeCmd MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new SetTimeCmd();
-      return this;
-    }
+    public override Builder Clear() { result = new SetTimeCmd(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::SetTimeCmd.Descriptor; } }
     public override SetTimeCmd DefaultInstanceForType { get { return global::SetTimeCmd.DefaultInstance; } }
@@ -201,19 +189,13 @@ public sealed class SetTimeCmd : pb::GeneratedMessage<SetTimeCmd, SetTimeCmd.Bui
       return returnMe;
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is SetTimeCmd) {
-        return MergeFrom((SetTimeCmd) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is SetTimeCmd ? MergeFrom((SetTimeCmd) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(SetTimeCmd other) {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -252,10 +234,7 @@ public sealed class EnumerateCmd : pb::GeneratedMessage<EnumerateCmd, EnumerateC
     protected override Builder ThisBuilder { get { return this; } }
     protected override EnumerateCmd MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new EnumerateCmd();
-      return this;
-    }
+    public override Builder Clear() { result = new EnumerateCmd(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::EnumerateCmd.Descriptor; } }
     public override EnumerateCmd DefaultInstanceForType { get { return global::EnumerateCmd.DefaultInstance; } }
@@ -265,19 +244,13 @@ public sealed class EnumerateCmd : pb::GeneratedMessage<EnumerateCmd, EnumerateC
       return returnMe;
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is EnumerateCmd) {
-        return MergeFrom((EnumerateCmd) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is EnumerateCmd ? MergeFrom((EnumerateCmd) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(EnumerateCmd other) {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -316,10 +289,7 @@ public sealed class StartCmd : pb::GeneratedMessage<StartCmd, StartCmd.Builder> 
     protected override Builder ThisBuilder { get { return this; } }
     protected override StartCmd MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new StartCmd();
-      return this;
-    }
+    public override Builder Clear() { result = new StartCmd(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::StartCmd.Descriptor; } }
     public override StartCmd DefaultInstanceForType { get { return global::StartCmd.DefaultInstance; } }
@@ -329,19 +299,13 @@ public sealed class StartCmd : pb::GeneratedMessage<StartCmd, StartCmd.Builder> 
       return returnMe;
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is StartCmd) {
-        return MergeFrom((StartCmd) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is StartCmd ? MergeFrom((StartCmd) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(StartCmd other) {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -380,10 +344,7 @@ public sealed class StopCmd : pb::GeneratedMessage<StopCmd, StopCmd.Builder> {
     protected override Builder ThisBuilder { get { return this; } }
     protected override StopCmd MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new StopCmd();
-      return this;
-    }
+    public override Builder Clear() { result = new StopCmd(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::StopCmd.Descriptor; } }
     public override StopCmd DefaultInstanceForType { get { return global::StopCmd.DefaultInstance; } }
@@ -393,19 +354,13 @@ public sealed class StopCmd : pb::GeneratedMessage<StopCmd, StopCmd.Builder> {
       return returnMe;
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is StopCmd) {
-        return MergeFrom((StopCmd) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is StopCmd ? MergeFrom((StopCmd) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(StopCmd other) {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -481,10 +436,7 @@ public sealed class GetConfigCmd : pb::GeneratedMessage<GetConfigCmd, GetConfigC
     protected override Builder ThisBuilder { get { return this; } }
     protected override GetConfigCmd MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new GetConfigCmd();
-      return this;
-    }
+    public override Builder Clear() { result = new GetConfigCmd(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::GetConfigCmd.Descriptor; } }
     public override GetConfigCmd DefaultInstanceForType { get { return global::GetConfigCmd.DefaultInstance; } }
@@ -494,11 +446,7 @@ public sealed class GetConfigCmd : pb::GeneratedMessage<GetConfigCmd, GetConfigC
       return returnMe.MakeReadOnly();
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is GetConfigCmd) {
-        return MergeFrom((GetConfigCmd) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is GetConfigCmd ? MergeFrom((GetConfigCmd) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(GetConfigCmd other) {
       if (other.HasGetAll) {
@@ -510,9 +458,7 @@ public sealed class GetConfigCmd : pb::GeneratedMessage<GetConfigCmd, GetConfigC
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -582,10 +528,7 @@ public sealed class SetConfigCmd : pb::GeneratedMessage<SetConfigCmd, SetConfigC
     protected override Builder ThisBuilder { get { return this; } }
     protected override SetConfigCmd MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new SetConfigCmd();
-      return this;
-    }
+    public override Builder Clear() { result = new SetConfigCmd(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::SetConfigCmd.Descriptor; } }
     public override SetConfigCmd DefaultInstanceForType { get { return global::SetConfigCmd.DefaultInstance; } }
@@ -595,19 +538,13 @@ public sealed class SetConfigCmd : pb::GeneratedMessage<SetConfigCmd, SetConfigC
       return returnMe;
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is SetConfigCmd) {
-        return MergeFrom((SetConfigCmd) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is SetConfigCmd ? MergeFrom((SetConfigCmd) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(SetConfigCmd other) {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -646,10 +583,7 @@ public sealed class DeleteConfigCmd : pb::GeneratedMessage<DeleteConfigCmd, Dele
     protected override Builder ThisBuilder { get { return this; } }
     protected override DeleteConfigCmd MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new DeleteConfigCmd();
-      return this;
-    }
+    public override Builder Clear() { result = new DeleteConfigCmd(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::DeleteConfigCmd.Descriptor; } }
     public override DeleteConfigCmd DefaultInstanceForType { get { return global::DeleteConfigCmd.DefaultInstance; } }
@@ -659,19 +593,13 @@ public sealed class DeleteConfigCmd : pb::GeneratedMessage<DeleteConfigCmd, Dele
       return returnMe;
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is DeleteConfigCmd) {
-        return MergeFrom((DeleteConfigCmd) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is DeleteConfigCmd ? MergeFrom((DeleteConfigCmd) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(DeleteConfigCmd other) {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -710,10 +638,7 @@ public sealed class GetAlarmConfigCmd : pb::GeneratedMessage<GetAlarmConfigCmd, 
     protected override Builder ThisBuilder { get { return this; } }
     protected override GetAlarmConfigCmd MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new GetAlarmConfigCmd();
-      return this;
-    }
+    public override Builder Clear() { result = new GetAlarmConfigCmd(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::GetAlarmConfigCmd.Descriptor; } }
     public override GetAlarmConfigCmd DefaultInstanceForType { get { return global::GetAlarmConfigCmd.DefaultInstance; } }
@@ -723,19 +648,13 @@ public sealed class GetAlarmConfigCmd : pb::GeneratedMessage<GetAlarmConfigCmd, 
       return returnMe;
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is GetAlarmConfigCmd) {
-        return MergeFrom((GetAlarmConfigCmd) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is GetAlarmConfigCmd ? MergeFrom((GetAlarmConfigCmd) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(GetAlarmConfigCmd other) {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -774,10 +693,7 @@ public sealed class SetAlarmConfigCmd : pb::GeneratedMessage<SetAlarmConfigCmd, 
     protected override Builder ThisBuilder { get { return this; } }
     protected override SetAlarmConfigCmd MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new SetAlarmConfigCmd();
-      return this;
-    }
+    public override Builder Clear() { result = new SetAlarmConfigCmd(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::SetAlarmConfigCmd.Descriptor; } }
     public override SetAlarmConfigCmd DefaultInstanceForType { get { return global::SetAlarmConfigCmd.DefaultInstance; } }
@@ -787,19 +703,13 @@ public sealed class SetAlarmConfigCmd : pb::GeneratedMessage<SetAlarmConfigCmd, 
       return returnMe;
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is SetAlarmConfigCmd) {
-        return MergeFrom((SetAlarmConfigCmd) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is SetAlarmConfigCmd ? MergeFrom((SetAlarmConfigCmd) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(SetAlarmConfigCmd other) {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -838,10 +748,7 @@ public sealed class DeleteAlarmConfigCmd : pb::GeneratedMessage<DeleteAlarmConfi
     protected override Builder ThisBuilder { get { return this; } }
     protected override DeleteAlarmConfigCmd MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new DeleteAlarmConfigCmd();
-      return this;
-    }
+    public override Builder Clear() { result = new DeleteAlarmConfigCmd(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::DeleteAlarmConfigCmd.Descriptor; } }
     public override DeleteAlarmConfigCmd DefaultInstanceForType { get { return global::DeleteAlarmConfigCmd.DefaultInstance; } }
@@ -851,19 +758,13 @@ public sealed class DeleteAlarmConfigCmd : pb::GeneratedMessage<DeleteAlarmConfi
       return returnMe;
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is DeleteAlarmConfigCmd) {
-        return MergeFrom((DeleteAlarmConfigCmd) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is DeleteAlarmConfigCmd ? MergeFrom((DeleteAlarmConfigCmd) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(DeleteAlarmConfigCmd other) {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -939,10 +840,7 @@ public sealed class GetLatestMeasurementsCmd : pb::GeneratedMessage<GetLatestMea
     protected override Builder ThisBuilder { get { return this; } }
     protected override GetLatestMeasurementsCmd MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new GetLatestMeasurementsCmd();
-      return this;
-    }
+    public override Builder Clear() { result = new GetLatestMeasurementsCmd(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::GetLatestMeasurementsCmd.Descriptor; } }
     public override GetLatestMeasurementsCmd DefaultInstanceForType { get { return global::GetLatestMeasurementsCmd.DefaultInstance; } }
@@ -952,11 +850,7 @@ public sealed class GetLatestMeasurementsCmd : pb::GeneratedMessage<GetLatestMea
       return returnMe.MakeReadOnly();
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is GetLatestMeasurementsCmd) {
-        return MergeFrom((GetLatestMeasurementsCmd) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is GetLatestMeasurementsCmd ? MergeFrom((GetLatestMeasurementsCmd) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(GetLatestMeasurementsCmd other) {
       if (other.uid_.Count != 0) {
@@ -968,9 +862,7 @@ public sealed class GetLatestMeasurementsCmd : pb::GeneratedMessage<GetLatestMea
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -1040,10 +932,7 @@ public sealed class SessionOpenCmd : pb::GeneratedMessage<SessionOpenCmd, Sessio
     protected override Builder ThisBuilder { get { return this; } }
     protected override SessionOpenCmd MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new SessionOpenCmd();
-      return this;
-    }
+    public override Builder Clear() { result = new SessionOpenCmd(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::SessionOpenCmd.Descriptor; } }
     public override SessionOpenCmd DefaultInstanceForType { get { return global::SessionOpenCmd.DefaultInstance; } }
@@ -1053,19 +942,13 @@ public sealed class SessionOpenCmd : pb::GeneratedMessage<SessionOpenCmd, Sessio
       return returnMe;
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is SessionOpenCmd) {
-        return MergeFrom((SessionOpenCmd) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is SessionOpenCmd ? MergeFrom((SessionOpenCmd) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(SessionOpenCmd other) {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -1104,10 +987,7 @@ public sealed class GetSensorHeaderCmd : pb::GeneratedMessage<GetSensorHeaderCmd
     protected override Builder ThisBuilder { get { return this; } }
     protected override GetSensorHeaderCmd MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new GetSensorHeaderCmd();
-      return this;
-    }
+    public override Builder Clear() { result = new GetSensorHeaderCmd(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::GetSensorHeaderCmd.Descriptor; } }
     public override GetSensorHeaderCmd DefaultInstanceForType { get { return global::GetSensorHeaderCmd.DefaultInstance; } }
@@ -1117,19 +997,13 @@ public sealed class GetSensorHeaderCmd : pb::GeneratedMessage<GetSensorHeaderCmd
       return returnMe;
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is GetSensorHeaderCmd) {
-        return MergeFrom((GetSensorHeaderCmd) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is GetSensorHeaderCmd ? MergeFrom((GetSensorHeaderCmd) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(GetSensorHeaderCmd other) {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -1168,10 +1042,7 @@ public sealed class GetAlarmsCmd : pb::GeneratedMessage<GetAlarmsCmd, GetAlarmsC
     protected override Builder ThisBuilder { get { return this; } }
     protected override GetAlarmsCmd MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new GetAlarmsCmd();
-      return this;
-    }
+    public override Builder Clear() { result = new GetAlarmsCmd(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::GetAlarmsCmd.Descriptor; } }
     public override GetAlarmsCmd DefaultInstanceForType { get { return global::GetAlarmsCmd.DefaultInstance; } }
@@ -1181,19 +1052,13 @@ public sealed class GetAlarmsCmd : pb::GeneratedMessage<GetAlarmsCmd, GetAlarmsC
       return returnMe;
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is GetAlarmsCmd) {
-        return MergeFrom((GetAlarmsCmd) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is GetAlarmsCmd ? MergeFrom((GetAlarmsCmd) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(GetAlarmsCmd other) {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -1232,10 +1097,7 @@ public sealed class SetRelayStateCmd : pb::GeneratedMessage<SetRelayStateCmd, Se
     protected override Builder ThisBuilder { get { return this; } }
     protected override SetRelayStateCmd MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new SetRelayStateCmd();
-      return this;
-    }
+    public override Builder Clear() { result = new SetRelayStateCmd(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::SetRelayStateCmd.Descriptor; } }
     public override SetRelayStateCmd DefaultInstanceForType { get { return global::SetRelayStateCmd.DefaultInstance; } }
@@ -1245,19 +1107,13 @@ public sealed class SetRelayStateCmd : pb::GeneratedMessage<SetRelayStateCmd, Se
       return returnMe;
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is SetRelayStateCmd) {
-        return MergeFrom((SetRelayStateCmd) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is SetRelayStateCmd ? MergeFrom((SetRelayStateCmd) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(SetRelayStateCmd other) {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -1296,10 +1152,7 @@ public sealed class GetRelayStateCmd : pb::GeneratedMessage<GetRelayStateCmd, Ge
     protected override Builder ThisBuilder { get { return this; } }
     protected override GetRelayStateCmd MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new GetRelayStateCmd();
-      return this;
-    }
+    public override Builder Clear() { result = new GetRelayStateCmd(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::GetRelayStateCmd.Descriptor; } }
     public override GetRelayStateCmd DefaultInstanceForType { get { return global::GetRelayStateCmd.DefaultInstance; } }
@@ -1309,19 +1162,13 @@ public sealed class GetRelayStateCmd : pb::GeneratedMessage<GetRelayStateCmd, Ge
       return returnMe;
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is GetRelayStateCmd) {
-        return MergeFrom((GetRelayStateCmd) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is GetRelayStateCmd ? MergeFrom((GetRelayStateCmd) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(GetRelayStateCmd other) {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -1435,10 +1282,7 @@ public sealed class CommandResponse : pb::GeneratedMessage<CommandResponse, Comm
     protected override Builder ThisBuilder { get { return this; } }
     protected override CommandResponse MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new CommandResponse();
-      return this;
-    }
+    public override Builder Clear() { result = new CommandResponse(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::CommandResponse.Descriptor; } }
     public override CommandResponse DefaultInstanceForType { get { return global::CommandResponse.DefaultInstance; } }
@@ -1448,11 +1292,7 @@ public sealed class CommandResponse : pb::GeneratedMessage<CommandResponse, Comm
       return returnMe.MakeReadOnly();
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is CommandResponse) {
-        return MergeFrom((CommandResponse) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is CommandResponse ? MergeFrom((CommandResponse) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(CommandResponse other) {
       if (other.HasSessionOpenResp) {
@@ -1476,9 +1316,7 @@ public sealed class CommandResponse : pb::GeneratedMessage<CommandResponse, Comm
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -1651,10 +1489,7 @@ public sealed class StopResp : pb::GeneratedMessage<StopResp, StopResp.Builder> 
     protected override Builder ThisBuilder { get { return this; } }
     protected override StopResp MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new StopResp();
-      return this;
-    }
+    public override Builder Clear() { result = new StopResp(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::StopResp.Descriptor; } }
     public override StopResp DefaultInstanceForType { get { return global::StopResp.DefaultInstance; } }
@@ -1664,19 +1499,13 @@ public sealed class StopResp : pb::GeneratedMessage<StopResp, StopResp.Builder> 
       return returnMe;
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is StopResp) {
-        return MergeFrom((StopResp) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is StopResp ? MergeFrom((StopResp) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(StopResp other) {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -1739,10 +1568,7 @@ public sealed class GetDfpResp : pb::GeneratedMessage<GetDfpResp, GetDfpResp.Bui
     protected override Builder ThisBuilder { get { return this; } }
     protected override GetDfpResp MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new GetDfpResp();
-      return this;
-    }
+    public override Builder Clear() { result = new GetDfpResp(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::GetDfpResp.Descriptor; } }
     public override GetDfpResp DefaultInstanceForType { get { return global::GetDfpResp.DefaultInstance; } }
@@ -1752,11 +1578,7 @@ public sealed class GetDfpResp : pb::GeneratedMessage<GetDfpResp, GetDfpResp.Bui
       return returnMe.MakeReadOnly();
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is GetDfpResp) {
-        return MergeFrom((GetDfpResp) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is GetDfpResp ? MergeFrom((GetDfpResp) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(GetDfpResp other) {
       if (other.HasDfp) {
@@ -1765,9 +1587,7 @@ public sealed class GetDfpResp : pb::GeneratedMessage<GetDfpResp, GetDfpResp.Bui
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -1827,10 +1647,7 @@ public sealed class NeighborInfo : pb::GeneratedMessage<NeighborInfo, NeighborIn
     protected override Builder ThisBuilder { get { return this; } }
     protected override NeighborInfo MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new NeighborInfo();
-      return this;
-    }
+    public override Builder Clear() { result = new NeighborInfo(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::NeighborInfo.Descriptor; } }
     public override NeighborInfo DefaultInstanceForType { get { return global::NeighborInfo.DefaultInstance; } }
@@ -1840,19 +1657,13 @@ public sealed class NeighborInfo : pb::GeneratedMessage<NeighborInfo, NeighborIn
       return returnMe;
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is NeighborInfo) {
-        return MergeFrom((NeighborInfo) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is NeighborInfo ? MergeFrom((NeighborInfo) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(NeighborInfo other) {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -1891,10 +1702,7 @@ public sealed class GetSrwStateCmd : pb::GeneratedMessage<GetSrwStateCmd, GetSrw
     protected override Builder ThisBuilder { get { return this; } }
     protected override GetSrwStateCmd MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new GetSrwStateCmd();
-      return this;
-    }
+    public override Builder Clear() { result = new GetSrwStateCmd(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::GetSrwStateCmd.Descriptor; } }
     public override GetSrwStateCmd DefaultInstanceForType { get { return global::GetSrwStateCmd.DefaultInstance; } }
@@ -1904,19 +1712,13 @@ public sealed class GetSrwStateCmd : pb::GeneratedMessage<GetSrwStateCmd, GetSrw
       return returnMe;
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is GetSrwStateCmd) {
-        return MergeFrom((GetSrwStateCmd) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is GetSrwStateCmd ? MergeFrom((GetSrwStateCmd) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(GetSrwStateCmd other) {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;

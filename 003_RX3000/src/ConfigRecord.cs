@@ -33,10 +33,7 @@ public sealed class Interval : pb::GeneratedMessage<Interval, Interval.Builder> 
     protected override Builder ThisBuilder { get { return this; } }
     protected override Interval MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new Interval();
-      return this;
-    }
+    public override Builder Clear() { result = new Interval(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::Interval.Descriptor; } }
     public override Interval DefaultInstanceForType { get { return global::Interval.DefaultInstance; } }
@@ -46,19 +43,13 @@ public sealed class Interval : pb::GeneratedMessage<Interval, Interval.Builder> 
       return returnMe;
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is Interval) {
-        return MergeFrom((Interval) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is Interval ? MergeFrom((Interval) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(Interval other) {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -201,10 +192,7 @@ public sealed class ConfigRecord : pb::GeneratedMessage<ConfigRecord, ConfigReco
     protected override Builder ThisBuilder { get { return this; } }
     protected override ConfigRecord MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new ConfigRecord();
-      return this;
-    }
+    public override Builder Clear() { result = new ConfigRecord(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::ConfigRecord.Descriptor; } }
     public override ConfigRecord DefaultInstanceForType { get { return global::ConfigRecord.DefaultInstance; } }
@@ -214,11 +202,7 @@ public sealed class ConfigRecord : pb::GeneratedMessage<ConfigRecord, ConfigReco
       return returnMe.MakeReadOnly();
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is ConfigRecord) {
-        return MergeFrom((ConfigRecord) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is ConfigRecord ? MergeFrom((ConfigRecord) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(ConfigRecord other) {
       if (other.HasUid) {
@@ -251,9 +235,7 @@ public sealed class ConfigRecord : pb::GeneratedMessage<ConfigRecord, ConfigReco
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -528,10 +510,7 @@ public sealed class ComponentInfo : pb::ExtendableMessage<ComponentInfo, Compone
     protected override Builder ThisBuilder { get { return this; } }
     protected override ComponentInfo MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new ComponentInfo();
-      return this;
-    }
+    public override Builder Clear() { result = new ComponentInfo(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::ComponentInfo.Descriptor; } }
     public override ComponentInfo DefaultInstanceForType { get { return global::ComponentInfo.DefaultInstance; } }
@@ -541,11 +520,7 @@ public sealed class ComponentInfo : pb::ExtendableMessage<ComponentInfo, Compone
       return returnMe.MakeReadOnly();
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is ComponentInfo) {
-        return MergeFrom((ComponentInfo) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is ComponentInfo ? MergeFrom((ComponentInfo) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(ComponentInfo other) {
       if (other.HasSerialNumber) {
@@ -573,9 +548,7 @@ public sealed class ComponentInfo : pb::ExtendableMessage<ComponentInfo, Compone
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -725,10 +698,7 @@ public sealed class DeviceInfo : pb::GeneratedMessage<DeviceInfo, DeviceInfo.Bui
     protected override Builder ThisBuilder { get { return this; } }
     protected override DeviceInfo MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new DeviceInfo();
-      return this;
-    }
+    public override Builder Clear() { result = new DeviceInfo(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::DeviceInfo.Descriptor; } }
     public override DeviceInfo DefaultInstanceForType { get { return global::DeviceInfo.DefaultInstance; } }
@@ -738,11 +708,7 @@ public sealed class DeviceInfo : pb::GeneratedMessage<DeviceInfo, DeviceInfo.Bui
       return returnMe.MakeReadOnly();
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is DeviceInfo) {
-        return MergeFrom((DeviceInfo) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is DeviceInfo ? MergeFrom((DeviceInfo) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(DeviceInfo other) {
       if (other.HasMemoryConfig) {
@@ -751,9 +717,7 @@ public sealed class DeviceInfo : pb::GeneratedMessage<DeviceInfo, DeviceInfo.Bui
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -862,10 +826,7 @@ public sealed class ModuleInfo : pb::ExtendableMessage<ModuleInfo, ModuleInfo.Bu
     protected override Builder ThisBuilder { get { return this; } }
     protected override ModuleInfo MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new ModuleInfo();
-      return this;
-    }
+    public override Builder Clear() { result = new ModuleInfo(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::ModuleInfo.Descriptor; } }
     public override ModuleInfo DefaultInstanceForType { get { return global::ModuleInfo.DefaultInstance; } }
@@ -875,11 +836,7 @@ public sealed class ModuleInfo : pb::ExtendableMessage<ModuleInfo, ModuleInfo.Bu
       return returnMe.MakeReadOnly();
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is ModuleInfo) {
-        return MergeFrom((ModuleInfo) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is ModuleInfo ? MergeFrom((ModuleInfo) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(ModuleInfo other) {
       if (other.HasType) {
@@ -889,9 +846,7 @@ public sealed class ModuleInfo : pb::ExtendableMessage<ModuleInfo, ModuleInfo.Bu
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -1020,10 +975,7 @@ public sealed class SensorInfo : pb::ExtendableMessage<SensorInfo, SensorInfo.Bu
     protected override Builder ThisBuilder { get { return this; } }
     protected override SensorInfo MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new SensorInfo();
-      return this;
-    }
+    public override Builder Clear() { result = new SensorInfo(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::SensorInfo.Descriptor; } }
     public override SensorInfo DefaultInstanceForType { get { return global::SensorInfo.DefaultInstance; } }
@@ -1033,11 +985,7 @@ public sealed class SensorInfo : pb::ExtendableMessage<SensorInfo, SensorInfo.Bu
       return returnMe.MakeReadOnly();
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is SensorInfo) {
-        return MergeFrom((SensorInfo) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is SensorInfo ? MergeFrom((SensorInfo) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(SensorInfo other) {
       if (other.HasType) {
@@ -1056,9 +1004,7 @@ public sealed class SensorInfo : pb::ExtendableMessage<SensorInfo, SensorInfo.Bu
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -1198,10 +1144,7 @@ public sealed class ComponentSettings : pb::ExtendableMessage<ComponentSettings,
     protected override Builder ThisBuilder { get { return this; } }
     protected override ComponentSettings MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new ComponentSettings();
-      return this;
-    }
+    public override Builder Clear() { result = new ComponentSettings(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::ComponentSettings.Descriptor; } }
     public override ComponentSettings DefaultInstanceForType { get { return global::ComponentSettings.DefaultInstance; } }
@@ -1211,11 +1154,7 @@ public sealed class ComponentSettings : pb::ExtendableMessage<ComponentSettings,
       return returnMe.MakeReadOnly();
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is ComponentSettings) {
-        return MergeFrom((ComponentSettings) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is ComponentSettings ? MergeFrom((ComponentSettings) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(ComponentSettings other) {
       if (other.HasLog) {
@@ -1228,9 +1167,7 @@ public sealed class ComponentSettings : pb::ExtendableMessage<ComponentSettings,
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -1315,10 +1252,7 @@ public sealed class DeviceSettings : pb::GeneratedMessage<DeviceSettings, Device
     protected override Builder ThisBuilder { get { return this; } }
     protected override DeviceSettings MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new DeviceSettings();
-      return this;
-    }
+    public override Builder Clear() { result = new DeviceSettings(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::DeviceSettings.Descriptor; } }
     public override DeviceSettings DefaultInstanceForType { get { return global::DeviceSettings.DefaultInstance; } }
@@ -1328,19 +1262,13 @@ public sealed class DeviceSettings : pb::GeneratedMessage<DeviceSettings, Device
       return returnMe;
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is DeviceSettings) {
-        return MergeFrom((DeviceSettings) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is DeviceSettings ? MergeFrom((DeviceSettings) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(DeviceSettings other) {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -1379,10 +1307,7 @@ public sealed class ModuleSettings : pb::GeneratedMessage<ModuleSettings, Module
     protected override Builder ThisBuilder { get { return this; } }
     protected override ModuleSettings MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new ModuleSettings();
-      return this;
-    }
+    public override Builder Clear() { result = new ModuleSettings(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::ModuleSettings.Descriptor; } }
     public override ModuleSettings DefaultInstanceForType { get { return global::ModuleSettings.DefaultInstance; } }
@@ -1392,19 +1317,13 @@ public sealed class ModuleSettings : pb::GeneratedMessage<ModuleSettings, Module
       return returnMe;
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is ModuleSettings) {
-        return MergeFrom((ModuleSettings) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is ModuleSettings ? MergeFrom((ModuleSettings) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(ModuleSettings other) {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -1553,10 +1472,7 @@ public sealed class SensorSettings : pb::ExtendableMessage<SensorSettings, Senso
     protected override Builder ThisBuilder { get { return this; } }
     protected override SensorSettings MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new SensorSettings();
-      return this;
-    }
+    public override Builder Clear() { result = new SensorSettings(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::SensorSettings.Descriptor; } }
     public override SensorSettings DefaultInstanceForType { get { return global::SensorSettings.DefaultInstance; } }
@@ -1566,11 +1482,7 @@ public sealed class SensorSettings : pb::ExtendableMessage<SensorSettings, Senso
       return returnMe.MakeReadOnly();
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is SensorSettings) {
-        return MergeFrom((SensorSettings) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is SensorSettings ? MergeFrom((SensorSettings) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(SensorSettings other) {
       if (other.HasAttachedSensorId) {
@@ -1601,9 +1513,7 @@ public sealed class SensorSettings : pb::ExtendableMessage<SensorSettings, Senso
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -1744,10 +1654,7 @@ public sealed class Scaling : pb::GeneratedMessage<Scaling, Scaling.Builder> {
     protected override Builder ThisBuilder { get { return this; } }
     protected override Scaling MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new Scaling();
-      return this;
-    }
+    public override Builder Clear() { result = new Scaling(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::Scaling.Descriptor; } }
     public override Scaling DefaultInstanceForType { get { return global::Scaling.DefaultInstance; } }
@@ -1757,19 +1664,13 @@ public sealed class Scaling : pb::GeneratedMessage<Scaling, Scaling.Builder> {
       return returnMe;
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is Scaling) {
-        return MergeFrom((Scaling) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is Scaling ? MergeFrom((Scaling) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(Scaling other) {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -1862,10 +1763,7 @@ public sealed class HoboInfo : pb::GeneratedMessage<HoboInfo, HoboInfo.Builder> 
     protected override Builder ThisBuilder { get { return this; } }
     protected override HoboInfo MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new HoboInfo();
-      return this;
-    }
+    public override Builder Clear() { result = new HoboInfo(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::HoboInfo.Descriptor; } }
     public override HoboInfo DefaultInstanceForType { get { return global::HoboInfo.DefaultInstance; } }
@@ -1875,11 +1773,7 @@ public sealed class HoboInfo : pb::GeneratedMessage<HoboInfo, HoboInfo.Builder> 
       return returnMe.MakeReadOnly();
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is HoboInfo) {
-        return MergeFrom((HoboInfo) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is HoboInfo ? MergeFrom((HoboInfo) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(HoboInfo other) {
       if (other.HasLabel) {
@@ -1897,9 +1791,7 @@ public sealed class HoboInfo : pb::GeneratedMessage<HoboInfo, HoboInfo.Builder> 
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -2038,10 +1930,7 @@ public sealed class MemoryConfig : pb::GeneratedMessage<MemoryConfig, MemoryConf
     protected override Builder ThisBuilder { get { return this; } }
     protected override MemoryConfig MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new MemoryConfig();
-      return this;
-    }
+    public override Builder Clear() { result = new MemoryConfig(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::MemoryConfig.Descriptor; } }
     public override MemoryConfig DefaultInstanceForType { get { return global::MemoryConfig.DefaultInstance; } }
@@ -2051,11 +1940,7 @@ public sealed class MemoryConfig : pb::GeneratedMessage<MemoryConfig, MemoryConf
       return returnMe.MakeReadOnly();
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is MemoryConfig) {
-        return MergeFrom((MemoryConfig) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is MemoryConfig ? MergeFrom((MemoryConfig) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(MemoryConfig other) {
       if (other.HasFlashPageSize) {
@@ -2067,9 +1952,7 @@ public sealed class MemoryConfig : pb::GeneratedMessage<MemoryConfig, MemoryConf
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -2138,10 +2021,7 @@ public sealed class LoggingConfig : pb::GeneratedMessage<LoggingConfig, LoggingC
     protected override Builder ThisBuilder { get { return this; } }
     protected override LoggingConfig MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new LoggingConfig();
-      return this;
-    }
+    public override Builder Clear() { result = new LoggingConfig(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::LoggingConfig.Descriptor; } }
     public override LoggingConfig DefaultInstanceForType { get { return global::LoggingConfig.DefaultInstance; } }
@@ -2151,19 +2031,13 @@ public sealed class LoggingConfig : pb::GeneratedMessage<LoggingConfig, LoggingC
       return returnMe;
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is LoggingConfig) {
-        return MergeFrom((LoggingConfig) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is LoggingConfig ? MergeFrom((LoggingConfig) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(LoggingConfig other) {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -2201,10 +2075,7 @@ public sealed class Location : pb::GeneratedMessage<Location, Location.Builder> 
     protected override Builder ThisBuilder { get { return this; } }
     protected override Location MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new Location();
-      return this;
-    }
+    public override Builder Clear() { result = new Location(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::Location.Descriptor; } }
     public override Location DefaultInstanceForType { get { return global::Location.DefaultInstance; } }
@@ -2214,19 +2085,13 @@ public sealed class Location : pb::GeneratedMessage<Location, Location.Builder> 
       return returnMe;
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is Location) {
-        return MergeFrom((Location) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is Location ? MergeFrom((Location) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(Location other) {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -2264,10 +2129,7 @@ public sealed class NetworkingSettings : pb::GeneratedMessage<NetworkingSettings
     protected override Builder ThisBuilder { get { return this; } }
     protected override NetworkingSettings MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new NetworkingSettings();
-      return this;
-    }
+    public override Builder Clear() { result = new NetworkingSettings(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::NetworkingSettings.Descriptor; } }
     public override NetworkingSettings DefaultInstanceForType { get { return global::NetworkingSettings.DefaultInstance; } }
@@ -2277,19 +2139,13 @@ public sealed class NetworkingSettings : pb::GeneratedMessage<NetworkingSettings
       return returnMe;
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is NetworkingSettings) {
-        return MergeFrom((NetworkingSettings) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is NetworkingSettings ? MergeFrom((NetworkingSettings) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(NetworkingSettings other) {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;

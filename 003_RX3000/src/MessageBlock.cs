@@ -172,10 +172,7 @@ public sealed class MessageBlock : pb::GeneratedMessage<MessageBlock, MessageBlo
     protected override Builder ThisBuilder { get { return this; } }
     protected override MessageBlock MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new MessageBlock();
-      return this;
-    }
+    public override Builder Clear() { result = new MessageBlock(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::MessageBlock.Descriptor; } }
     public override MessageBlock DefaultInstanceForType { get { return global::MessageBlock.DefaultInstance; } }
@@ -185,11 +182,7 @@ public sealed class MessageBlock : pb::GeneratedMessage<MessageBlock, MessageBlo
       return returnMe.MakeReadOnly();
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is MessageBlock) {
-        return MergeFrom((MessageBlock) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is MessageBlock ? MergeFrom((MessageBlock) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(MessageBlock other) {
       if (other.config_.Count != 0) {
@@ -228,9 +221,7 @@ public sealed class MessageBlock : pb::GeneratedMessage<MessageBlock, MessageBlo
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;

@@ -132,10 +132,7 @@ public sealed class SensorData : pb::GeneratedMessage<SensorData, SensorData.Bui
     protected override Builder ThisBuilder { get { return this; } }
     protected override SensorData MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new SensorData();
-      return this;
-    }
+    public override Builder Clear() { result = new SensorData(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::SensorData.Descriptor; } }
     public override SensorData DefaultInstanceForType { get { return global::SensorData.DefaultInstance; } }
@@ -145,11 +142,7 @@ public sealed class SensorData : pb::GeneratedMessage<SensorData, SensorData.Bui
       return returnMe.MakeReadOnly();
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is SensorData) {
-        return MergeFrom((SensorData) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is SensorData ? MergeFrom((SensorData) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(SensorData other) {
       if (other.HasUid) {
@@ -179,9 +172,7 @@ public sealed class SensorData : pb::GeneratedMessage<SensorData, SensorData.Bui
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;
@@ -309,10 +300,7 @@ public sealed class MultiSensorData : pb::GeneratedMessage<MultiSensorData, Mult
     protected override Builder ThisBuilder { get { return this; } }
     protected override MultiSensorData MessageBeingBuilt { get { return result; } }
     public override bool IsInitialized { get { return result.IsInitialized; } }
-    public override Builder Clear() {
-      result = new MultiSensorData();
-      return this;
-    }
+    public override Builder Clear() { result = new MultiSensorData(); return this; }
     public override Builder Clone() { return new Builder().MergeFrom(result); }
     public override pbd::MessageDescriptor DescriptorForType { get { return global::MultiSensorData.Descriptor; } }
     public override MultiSensorData DefaultInstanceForType { get { return global::MultiSensorData.DefaultInstance; } }
@@ -322,19 +310,13 @@ public sealed class MultiSensorData : pb::GeneratedMessage<MultiSensorData, Mult
       return returnMe;
     }
     public override Builder MergeFrom(pb::IMessage other) {
-      if (other is MultiSensorData) {
-        return MergeFrom((MultiSensorData) other);
-      }
-      base.MergeFrom(other);
-      return this;
+      return other is MultiSensorData ? MergeFrom((MultiSensorData) other) : base.MergeFrom(other);
     }
     public override Builder MergeFrom(MultiSensorData other) {
       this.MergeUnknownFields(other.UnknownFields);
       return this;
     }
-    public override Builder MergeFrom(pb::ICodedInputStream input) {
-      return MergeFrom(input, pb::ExtensionRegistry.Empty);
-    }
+    public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
     public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
       pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
       uint tag;

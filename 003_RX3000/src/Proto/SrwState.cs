@@ -32,10 +32,7 @@ namespace Proto {
       protected override Builder ThisBuilder { get { return this; } }
       protected override SrwState MessageBeingBuilt { get { return result; } }
       public override bool IsInitialized { get { return result.IsInitialized; } }
-      public override Builder Clear() {
-        result = new SrwState();
-        return this;
-      }
+      public override Builder Clear() { result = new SrwState(); return this; }
       public override Builder Clone() { return new Builder().MergeFrom(result); }
       public override pbd::MessageDescriptor DescriptorForType { get { return global::Proto.SrwState.Descriptor; } }
       public override SrwState DefaultInstanceForType { get { return global::Proto.SrwState.DefaultInstance; } }
@@ -45,19 +42,13 @@ namespace Proto {
         return returnMe;
       }
       public override Builder MergeFrom(pb::IMessage other) {
-        if (other is SrwState) {
-          return MergeFrom((SrwState) other);
-        }
-        base.MergeFrom(other);
-        return this;
+        return other is SrwState ? MergeFrom((SrwState) other) : base.MergeFrom(other);
       }
       public override Builder MergeFrom(SrwState other) {
         this.MergeUnknownFields(other.UnknownFields);
         return this;
       }
-      public override Builder MergeFrom(pb::ICodedInputStream input) {
-        return MergeFrom(input, pb::ExtensionRegistry.Empty);
-      }
+      public override Builder MergeFrom(pb::ICodedInputStream input) { return MergeFrom(input, pb::ExtensionRegistry.Empty); }
       public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
         pb::UnknownFieldSet.Builder unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
         uint tag;
