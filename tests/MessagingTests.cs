@@ -28,7 +28,8 @@ namespace RX3000.Tests
 
         private static MessageBlock.Builder Inventory()
         {
-            var analogSettings = ComponentSettings.CreateBuilder().SetEnabled(true).SetExtension(SensorSettings.Sensor,
+            var analogSettings = ComponentSettings.CreateBuilder().SetEnabled(true)
+                .SetLog(LoggingConfig.CreateBuilder().MergeFrom(new byte[] { 0x08, 0x00 })).SetExtension(SensorSettings.Sensor,
                 SensorSettings.CreateBuilder().SetExtension(AnalogSensorSettings.Analog, AnalogSensorSettings.CreateBuilder()
                     .SetSensorMode(AnalogSensorMode.ANALOG_CURRENT).SetMaxValue(20f).SetMaxValueUnits(AnalogMeasurementUnits.ANALOG_MILLIAMPS).Build()).Build());
             return MessageBlock.CreateBuilder()
@@ -186,6 +187,7 @@ namespace RX3000.Tests
             Assert.Contains("serialNumber: \"DEV\"", inventory);
             Assert.Contains("memorySize: 4194304", inventory);
             Assert.Contains("label: \"Flow\"", inventory);
+            Assert.Contains("log {\n      1: 0\n", inventory);
             Assert.DoesNotContain("parentUID", inventory);
 
             Assert.Contains("unsignedData: 2000", Svc.GetBatteryInfoString(Battery(2000)));
