@@ -8,6 +8,7 @@ using RX3000.Business.App;
 using RX3000.Business.Services;
 using RX3000.Business.TransferFunctions;
 using RX3000.Core.IoC;
+using RX3000.Core.Services;
 using RX3000.ProtoBuf.DTO;
 using Xunit;
 
@@ -153,6 +154,21 @@ namespace RX3000.Tests
             var formatter = PrecisionUtilities.createValuePattAndRoundingVal(PrecisionUtilities.calculateBasePrecision(12, 0, 10), 1);
             Assert.Equal(new[] { "#,##0.000;-#,##0.000", "#,##0.0;-#,##0.0" }, formatter.getValuePatterns());
             Assert.Equal(new[] { 0.001, 0.1 }, formatter.getRoundingValues());
+        }
+
+        [Fact]
+        public void XferFunctionFactoryGivesAScriptEvaluatorThatRunsTheRecordsScript()
+        {
+            TransferFunctionLibrary.libraryJsonFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TransferFunctionLibrary.json");
+            XferFunctionEvaluatorScript.SetJavascriptSvc(IocContainerManager.Instance.Create<IJavaScriptSvc>());
+            var script = XferFunctionFactory.GetXferFunctionEvaluator(new SensorDto { SensorType = SensorType.MODBUS_SENSOR, ModelNumber = "JS-PRESS-01", SerialNumber = "21000013" });
+            Assert.IsType<XferFunctionEvaluatorScript>(script);
+            Assert.Equal(40, script.xfer(new[] { 200 }));
+
+            var withoutXfer = new XferFunctionEvaluatorScript();
+            withoutXfer.setParameters(new XferDataScript("function convert(raw) { return raw; }"));
+            var error = Assert.Throws<Jint.Runtime.JavaScriptException>(() => withoutXfer.xfer(new[] { 200 }));
+            Assert.Equal("Can only invoke functions", error.Message);
         }
     }
 }

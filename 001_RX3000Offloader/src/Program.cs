@@ -25,6 +25,7 @@ namespace RX3000_Offloader
                 Application.SetCompatibleTextRenderingDefault(false);
 
                 RX3000.Business.TransferFunctions.TransferFunctionLibrary.libraryJsonFile = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TransferFunctionLibrary.json");
+                RX3000.Business.TransferFunctions.XferFunctionEvaluatorScript.SetJavascriptSvc(IocContainerManager.Instance.Create<IJavaScriptSvc>());
                 var mainForm = IocContainerManager.Instance.Create<IMainFormSvc>();
                 Application.Run(mainForm as Form);
             }
