@@ -14,7 +14,7 @@ namespace RX3000.Core.Services
     public class JavaScriptSvc : IJavaScriptSvc
     {
         private WebBrowser _webBrowser;
-        private Engine _engine = new Engine();
+        private Engine _engine;
 
         #region IJavaScriptSvc Members
         public void setWebBrowser(WebBrowser webBrowser)
