@@ -144,9 +144,19 @@ namespace RX3000.Tests
             var smart = XferFunctionFactory.GetXferFunctionEvaluator(new SensorDto { SensorType = SensorType.OBUS_SENSOR, ModelNumber = "SS-TEMP-01", SerialNumber = "20123456-1" });
             Assert.Equal(42.52, smart.xfer(new[] { 2048 }), 2);
             Assert.Equal(0.01, ((XferDataSmartSensor)smart.getParameters()).getRoundingValue());
+            var startingEdge = new XferFunctionEvaluatorSmartSensor();
+            startingEdge.setParameters(XferDataSmartSensor.Parse("272320010C2601031C1154656D700043000108C220000042FA00002508C220000042FA0000", 0));
+            Assert.Equal(42.5, startingEdge.xfer(new[] { 2048 }), 6);
 
             var formula = XferFunctionFactory.GetXferFunctionEvaluator(new SensorDto { SensorType = SensorType.MODBUS_SENSOR, ModelNumber = "FS-LEVEL", SerialNumber = "7" });
             Assert.Equal(80, formula.xfer(new[] { 1200 }), 6);
+            var power = new XferFunctionEvaluatorString();
+            power.setParameters(new XferDataString("raw^2"));
+            Assert.Equal(9, power.xfer(new[] { -3 }), 6);
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try { Assert.Equal(-39.85, formula.xfer(new[] { 1.5 }), 6); }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
 
             var unknown = Assert.Throws<Exception>(() => XferFunctionFactory.GetXferFunctionEvaluator(new SensorDto { SensorType = SensorType.MODBUS_SENSOR, ModelNumber = "XX-NONE", SerialNumber = "7" }));
             Assert.Equal("Unable to find transfer function", unknown.Message);

@@ -209,7 +209,7 @@ namespace RX3000_Offloader.Forms
 
             var serialNumber = MessageBlock.CreateBuilder().MergeFrom(_inventoryBytes).Build().ConfigList.First(record => record.Uid == 0).Info.SerialNumber.Trim();
             var folder = Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data Files")).FullName;
-            var fileName = Path.Combine(folder, $"data_{serialNumber}_{DateTime.Now:yyyy-MM-dd_hh-mm-ss}.csv");
+            var fileName = Path.Combine(folder, $"data_{serialNumber}_{DateTime.Now:yyyy-MM-dd_HH-mm-ss}.csv");
             var evaluators = new Dictionary<uint, XferFunctionEvaluator>();
             using (var writer = new StreamWriter(fileName))
             {

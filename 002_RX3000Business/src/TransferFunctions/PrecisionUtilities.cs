@@ -5,6 +5,7 @@
  * DataFormatter.
  */
 using System;
+using System.Globalization;
 
 namespace RX3000.Business.TransferFunctions
 {
@@ -67,10 +68,10 @@ namespace RX3000.Business.TransferFunctions
         /// <returns></returns>
         public static int calculateScaledTotalizablePrecision(int basePrec, double slope)
         {
-            // Counts the characters after the decimal point in the slope's default string form.
+            // Counts the characters after the decimal point in the slope's invariant string form.
             // Base 2 with slope 0.125 gives 2 + 3 = 5, while a slope printed without a point, such
             // as 2, leaves the base unchanged.
-            string slopeString = Math.Abs(slope).ToString();
+            string slopeString = Math.Abs(slope).ToString(CultureInfo.InvariantCulture);
             int decimalIndex = slopeString.IndexOf('.');
             if (decimalIndex < 0) return basePrec;
             int newPath = basePrec + (slopeString.Length - decimalIndex - 1);

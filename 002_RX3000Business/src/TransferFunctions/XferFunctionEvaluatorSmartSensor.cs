@@ -115,7 +115,7 @@ namespace RX3000.Business.TransferFunctions
         private double PC03_StartingEdge(int iInRaw, int iInBits)
         {
             // Works like PC01 but without the half-step offset, so code 0 maps to exactly 0.
-            return (iInRaw << (byte)(32 - iInBits)) / 4.294967296E+9;
+            return ((Int64)iInRaw << (byte)(32 - iInBits)) / 4.294967296E+9;
         }
 
         private double PC04_FlexAnalog(int iInRaw)

@@ -3,6 +3,7 @@
  * its text. setParameters must be called before xfer, otherwise xferData is null.
  */
 using System;
+using System.Globalization;
 using org.mariuszgromada.math.mxparser;
 
 namespace RX3000.Business.TransferFunctions
@@ -26,15 +27,15 @@ namespace RX3000.Business.TransferFunctions
         public double xfer(int[] raw)
         {
             // Every "raw" and then every "var1" in the formula is replaced by the first element's
-            // text, and only that element is used. For example, "raw*2+1" with {5} becomes "5*2+1"
-            // and evaluates to 11. An empty array throws IndexOutOfRangeException.
-            Expression equation = new Expression(this.xferData.script.Replace("raw", raw[0].ToString()).Replace("var1", raw[0].ToString()));
+            // text in parentheses, and only that element is used. For example, "raw*2+1" with {5}
+            // becomes "(5)*2+1" and evaluates to 11. An empty array throws IndexOutOfRangeException.
+            Expression equation = new Expression(this.xferData.script.Replace("raw", "(" + raw[0].ToString() + ")").Replace("var1", "(" + raw[0].ToString() + ")"));
             return equation.calculate();
         }
 
         public double xfer(double[] values)
         {
-            Expression equation = new Expression(this.xferData.script.Replace("raw", values[0].ToString()).Replace("var1", values[0].ToString()));
+            Expression equation = new Expression(this.xferData.script.Replace("raw", "(" + values[0].ToString(CultureInfo.InvariantCulture) + ")").Replace("var1", "(" + values[0].ToString(CultureInfo.InvariantCulture) + ")"));
             return equation.calculate();
         }
 
