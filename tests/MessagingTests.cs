@@ -167,6 +167,7 @@ namespace RX3000.Tests
 
             var recent = Svc.GetSensorData(reply, Epoch.AddSeconds(3600)).ToList();
             Assert.Equal(new uint[] { 5, 5, 5 }, recent.Select(d => d.uid));
+            Assert.Equal(new[] { 3660, 3720 }, Svc.GetSensorData(reply, Epoch.AddSeconds(3660)).Select(d => (int)(d.time - Epoch).TotalSeconds));
         }
 
         [Fact]

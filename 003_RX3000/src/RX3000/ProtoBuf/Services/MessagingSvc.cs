@@ -371,10 +371,11 @@ namespace RX3000.ProtoBuf.Services {
                                 thisSampleTime = thisSampleTime.AddSeconds(sampleNum*sensorData.LoggingInterval);
                             }
 
-                            // Leaves this list at the first sample earlier than startTime. No
-                            // later sample of the same list is added.
+                            // Skips a sample earlier than startTime; its slot still counts, so
+                            // later samples keep their times.
                             if (thisSampleTime < startTime) {
-                                break;
+                                sampleNum++;
+                                continue;
                             }
 
                             sensorDatas.Add(new SensorDataDto {
@@ -397,7 +398,8 @@ namespace RX3000.ProtoBuf.Services {
                             System.DateTime thisSampleTime = sampleTime.AddSeconds(sampleNum*sensorData.LoggingInterval);
 
                             if (thisSampleTime < startTime) {
-                                break;
+                                sampleNum++;
+                                continue;
                             }
 
                             sensorDatas.Add(new SensorDataDto {
