@@ -77,9 +77,8 @@ namespace RX3000.Business.Services
                 if (!Directory.Exists("Log Files"))
                     Directory.CreateDirectory("Log Files");
 
-                // The name has one-second resolution on a 12-hour clock. A second report in the
-                // same second, or exactly twelve hours later on the same day, replaces the earlier
-                // file.
+                // The name has one-second resolution on a 24-hour clock. A second report in the
+                // same second replaces the earlier file.
                 var fileName = @"./Log Files/devlog_" + System.DateTime.Now.ToString("yyyy-MM-dd_HH-mm-ss") + ".txt";
                 File.WriteAllText(fileName, sb.ToString());
                 return fileName;
