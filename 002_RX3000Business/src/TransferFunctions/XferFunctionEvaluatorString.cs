@@ -29,13 +29,15 @@ namespace RX3000.Business.TransferFunctions
             // Every "raw" and then every "var1" in the formula is replaced by the first element's
             // text in parentheses, and only that element is used. For example, "raw*2+1" with {5}
             // becomes "(5)*2+1" and evaluates to 11. An empty array throws IndexOutOfRangeException.
-            Expression equation = new Expression(this.xferData.script.Replace("raw", "(" + raw[0].ToString() + ")").Replace("var1", "(" + raw[0].ToString() + ")"));
+            string value = "(" + raw[0].ToString() + ")";
+            Expression equation = new Expression(this.xferData.script.Replace("raw", value).Replace("var1", value));
             return equation.calculate();
         }
 
         public double xfer(double[] values)
         {
-            Expression equation = new Expression(this.xferData.script.Replace("raw", "(" + values[0].ToString(CultureInfo.InvariantCulture) + ")").Replace("var1", "(" + values[0].ToString(CultureInfo.InvariantCulture) + ")"));
+            string value = "(" + values[0].ToString(CultureInfo.InvariantCulture) + ")";
+            Expression equation = new Expression(this.xferData.script.Replace("raw", value).Replace("var1", value));
             return equation.calculate();
         }
 
