@@ -23,11 +23,11 @@ namespace RX3000.Core.IoC
         /// <summary>
         /// Constructs an instance of the application installer
         /// </summary>
-        /// <param name="_inProcAssemblies">A list of application assemblies</param>
-        public IoCComponentsInstaller(IEnumerable<string> _inProcAssemblies)
+        /// <param name="inProcAssemblies">A list of application assemblies</param>
+        public IoCComponentsInstaller(IEnumerable<string> inProcAssemblies)
         {
             // A null list is treated as empty, so Install then registers nothing.
-            this._inProcAssemblies = _inProcAssemblies ?? Enumerable.Empty<string>();
+            _inProcAssemblies = inProcAssemblies ?? Enumerable.Empty<string>();
         }
 
         #region IWindsorInstaller Members
@@ -40,17 +40,17 @@ namespace RX3000.Core.IoC
 
             // Trimming is needed because the names come from a comma-split setting, where "A, B"
             // yields " B".
-            foreach (var comp in _inProcAssemblies.Select(assembly => assembly.Trim()))
+            foreach (var assemblyName in _inProcAssemblies.Select(assembly => assembly.Trim()))
             {
                 try
                 {
-                    container.Register(Types.FromAssemblyNamed(comp)
+                    container.Register(Types.FromAssemblyNamed(assemblyName)
                                            .BasedOn<IIoCComponent>().WithService.FromInterface());
                 }
                 catch (Exception ex)
                 {
                     logger.Error(string.Format("Could not register types in assembly '{0}'",
-                                               comp), ex);
+                                               assemblyName), ex);
                 }
             }
         }

@@ -55,7 +55,7 @@ namespace RX3000.Core.Services
             // With caption "Upload" the title becomes "<ApplicationName> - Upload".
             // MessageBox.Show blocks until the user closes it, so logging and appending happen
             // only afterwards.
-            MessageBox.Show(message, string.IsNullOrEmpty(caption) ? RX3000.Core.Properties.Resources.ApplicationName : string.Format("{0} - {1}", Resources.ApplicationName, caption));
+            MessageBox.Show(message, string.IsNullOrEmpty(caption) ? Resources.ApplicationName : string.Format("{0} - {1}", Resources.ApplicationName, caption));
             
             _logger.Info(message);
 
