@@ -112,7 +112,7 @@ public sealed class ErrorResponse : Google.ProtocolBuffers.GeneratedMessage<Erro
             // Index 0 is "error", for the same sorted-order reason.
             output.WriteUInt32(2, fieldNames[0], Error);
         }
-        ((Google.ProtocolBuffers.AbstractMessage<ErrorResponse, ErrorResponse.Builder>)this).UnknownFields.WriteTo(output);
+        UnknownFields.WriteTo(output);
     }
     public override int SerializedSize {
         get {
@@ -140,7 +140,7 @@ public sealed class ErrorResponse : Google.ProtocolBuffers.GeneratedMessage<Erro
         if (hasError) {
             size += Google.ProtocolBuffers.CodedOutputStream.ComputeUInt32Size(2, Error);
         }
-        size += ((Google.ProtocolBuffers.AbstractMessage<ErrorResponse, ErrorResponse.Builder>)this).UnknownFields.SerializedSize;
+        size += UnknownFields.SerializedSize;
         // Caching is sound only once the message is no longer being changed through a builder.
         memoizedSerializedSize = size;
         return size;
@@ -148,38 +148,38 @@ public sealed class ErrorResponse : Google.ProtocolBuffers.GeneratedMessage<Erro
     public static ErrorResponse ParseFrom(Google.ProtocolBuffers.ByteString data) {
         // Every parse overload goes through a new builder, so a parse never changes an existing
         // message; BuildParsed hands back the result and locks the builder.
-        return ((Google.ProtocolBuffers.AbstractBuilderLite<ErrorResponse, ErrorResponse.Builder>)CreateBuilder()).MergeFrom(data).BuildParsed();
+        return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     public static ErrorResponse ParseFrom(Google.ProtocolBuffers.ByteString data, Google.ProtocolBuffers.ExtensionRegistry extensionRegistry) {
-        return ((Google.ProtocolBuffers.AbstractBuilderLite<ErrorResponse, ErrorResponse.Builder>)CreateBuilder()).MergeFrom(data, extensionRegistry).BuildParsed();
+        return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
     }
     public static ErrorResponse ParseFrom(byte[] data) {
-        return ((Google.ProtocolBuffers.AbstractBuilderLite<ErrorResponse, ErrorResponse.Builder>)CreateBuilder()).MergeFrom(data).BuildParsed();
+        return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     public static ErrorResponse ParseFrom(byte[] data, Google.ProtocolBuffers.ExtensionRegistry extensionRegistry) {
-        return ((Google.ProtocolBuffers.AbstractBuilderLite<ErrorResponse, ErrorResponse.Builder>)CreateBuilder()).MergeFrom(data, extensionRegistry).BuildParsed();
+        return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
     }
     public static ErrorResponse ParseFrom(System.IO.Stream input) {
-        return ((Google.ProtocolBuffers.AbstractBuilderLite<ErrorResponse, ErrorResponse.Builder>)CreateBuilder()).MergeFrom(input).BuildParsed();
+        return CreateBuilder().MergeFrom(input).BuildParsed();
     }
     public static ErrorResponse ParseFrom(System.IO.Stream input, Google.ProtocolBuffers.ExtensionRegistry extensionRegistry) {
-        return ((Google.ProtocolBuffers.AbstractBuilderLite<ErrorResponse, ErrorResponse.Builder>)CreateBuilder()).MergeFrom(input, extensionRegistry).BuildParsed();
+        return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
     }
     /// <summary>
     /// The delimited form reads a length prefix first, so several messages can follow one another
     /// on the same stream.
     /// </summary>
     public static ErrorResponse ParseDelimitedFrom(System.IO.Stream input) {
-        return ((Google.ProtocolBuffers.AbstractBuilderLite<ErrorResponse, ErrorResponse.Builder>)CreateBuilder()).MergeDelimitedFrom(input).BuildParsed();
+        return CreateBuilder().MergeDelimitedFrom(input).BuildParsed();
     }
     public static ErrorResponse ParseDelimitedFrom(System.IO.Stream input, Google.ProtocolBuffers.ExtensionRegistry extensionRegistry) {
-        return ((Google.ProtocolBuffers.AbstractBuilderLite<ErrorResponse, ErrorResponse.Builder>)CreateBuilder()).MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
+        return CreateBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
     }
     public static ErrorResponse ParseFrom(Google.ProtocolBuffers.ICodedInputStream input) {
-        return ((Google.ProtocolBuffers.AbstractBuilderLite<ErrorResponse, ErrorResponse.Builder>)CreateBuilder()).MergeFrom(input).BuildParsed();
+        return CreateBuilder().MergeFrom(input).BuildParsed();
     }
     public static ErrorResponse ParseFrom(Google.ProtocolBuffers.ICodedInputStream input, Google.ProtocolBuffers.ExtensionRegistry extensionRegistry) {
-        return ((Google.ProtocolBuffers.AbstractBuilderLite<ErrorResponse, ErrorResponse.Builder>)CreateBuilder()).MergeFrom(input, extensionRegistry).BuildParsed();
+        return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
     }
     /// <summary>
     /// Nothing needs freezing here; read-only status is tracked by the builder's resultIsReadOnly
@@ -242,13 +242,13 @@ public sealed class ErrorResponse : Google.ProtocolBuffers.GeneratedMessage<Erro
                 ErrorResponse original = result;
                 result = new ErrorResponse();
                 resultIsReadOnly = false;
-                ((Google.ProtocolBuffers.AbstractBuilder<ErrorResponse, ErrorResponse.Builder>)this).MergeFrom(original);
+                MergeFrom(original);
             }
             return result;
         }
         public override bool IsInitialized {
             get {
-                return ((Google.ProtocolBuffers.AbstractMessageLite<ErrorResponse, ErrorResponse.Builder>)result).IsInitialized;
+                return result.IsInitialized;
             }
         }
         protected override ErrorResponse MessageBeingBuilt {
@@ -270,7 +270,7 @@ public sealed class ErrorResponse : Google.ProtocolBuffers.GeneratedMessage<Erro
             if (resultIsReadOnly) {
                 return new ErrorResponse.Builder(result);
             }
-            return ((Google.ProtocolBuffers.AbstractBuilder<ErrorResponse, ErrorResponse.Builder>)new ErrorResponse.Builder()).MergeFrom(result);
+            return new ErrorResponse.Builder().MergeFrom(result);
         }
         public override Google.ProtocolBuffers.Descriptors.MessageDescriptor DescriptorForType {
             get {
@@ -295,7 +295,7 @@ public sealed class ErrorResponse : Google.ProtocolBuffers.GeneratedMessage<Erro
         }
         public override ErrorResponse.Builder MergeFrom(Google.ProtocolBuffers.IMessage other) {
             if (other is ErrorResponse) {
-                return ((Google.ProtocolBuffers.AbstractBuilder<ErrorResponse, ErrorResponse.Builder>)this).MergeFrom((ErrorResponse)other);
+                return MergeFrom((ErrorResponse)other);
             }
             // Other message types fall back to the base merge.
             base.MergeFrom(other);
@@ -304,7 +304,7 @@ public sealed class ErrorResponse : Google.ProtocolBuffers.GeneratedMessage<Erro
         public override ErrorResponse.Builder MergeFrom(ErrorResponse other) {
             // A reference check against the default instance skips a merge that could not change
             // anything, since that instance has no fields set.
-            if ((object)other == (object)ErrorResponse.DefaultInstance) {
+            if (other == ErrorResponse.DefaultInstance) {
                 return this;
             }
             PrepareBuilder();
@@ -316,11 +316,11 @@ public sealed class ErrorResponse : Google.ProtocolBuffers.GeneratedMessage<Erro
             if (other.HasError) {
                 Error = other.Error;
             }
-            this.MergeUnknownFields(((Google.ProtocolBuffers.AbstractMessage<ErrorResponse, ErrorResponse.Builder>)other).UnknownFields);
+            this.MergeUnknownFields(other.UnknownFields);
             return this;
         }
         public override ErrorResponse.Builder MergeFrom(Google.ProtocolBuffers.ICodedInputStream input) {
-            return ((Google.ProtocolBuffers.AbstractBuilderLite<ErrorResponse, ErrorResponse.Builder>)this).MergeFrom(input, Google.ProtocolBuffers.ExtensionRegistry.Empty);
+            return MergeFrom(input, Google.ProtocolBuffers.ExtensionRegistry.Empty);
         }
         /// <summary>
         /// Reads tag/value pairs until the input ends or an end-group tag arrives, keeping known

@@ -178,10 +178,10 @@ namespace RX3000.ProtoBuf
         {
             get
             {
-                int num = memoizedSerializedSize;
-                if (num != -1)
+                int size = memoizedSerializedSize;
+                if (size != -1)
                 {
-                    return num;
+                    return size;
                 }
 
                 return CalcSerializedSize();
@@ -195,27 +195,27 @@ namespace RX3000.ProtoBuf
         /// </summary>
         private int CalcSerializedSize()
         {
-            int num = memoizedSerializedSize;
-            if (num != -1)
+            int size = memoizedSerializedSize;
+            if (size != -1)
             {
-                return num;
+                return size;
             }
 
-            num = 0;
+            size = 0;
             if (hasUid)
             {
-                num += CodedOutputStream.ComputeUInt32Size(1, Uid);
+                size += CodedOutputStream.ComputeUInt32Size(1, Uid);
             }
 
             if (hasState)
             {
                 // The enum is sized as a varint of its integer value.
-                num += CodedOutputStream.ComputeEnumSize(2, (int) State);
+                size += CodedOutputStream.ComputeEnumSize(2, (int) State);
             }
 
-            num += UnknownFields.SerializedSize;
-            memoizedSerializedSize = num;
-            return num;
+            size += UnknownFields.SerializedSize;
+            memoizedSerializedSize = size;
+            return size;
         }
 
         public static GetRelayStateResp ParseFrom(ByteString data)
@@ -369,13 +369,13 @@ namespace RX3000.ProtoBuf
             {
                 if (resultIsReadOnly)
                 {
-                    GetRelayStateResp element = result;
+                    GetRelayStateResp original = result;
                     result = new GetRelayStateResp();
                     // Cleared before the merge, because MergeFrom calls PrepareBuilder again. With
                     // the flag still set, that call would restart the copy and recurse without
                     // end.
                     resultIsReadOnly = false;
-                    MergeFrom(element);
+                    MergeFrom(original);
                 }
 
                 return result;
@@ -385,7 +385,7 @@ namespace RX3000.ProtoBuf
             {
                 get
                 {
-                    return ((AbstractMessageLite<GetRelayStateResp, Builder>) result).IsInitialized;
+                    return result.IsInitialized;
                 }
             }
 
@@ -503,7 +503,7 @@ namespace RX3000.ProtoBuf
             public override Builder MergeFrom(ICodedInputStream input, ExtensionRegistry extensionRegistry)
             {
                 PrepareBuilder();
-                UnknownFieldSet.Builder builder = null;
+                UnknownFieldSet.Builder unknownFields = null;
                 uint tag;
                 string field;
                 while (input.ReadTag(out tag, out field))
@@ -512,21 +512,21 @@ namespace RX3000.ProtoBuf
                     // through the sorted name table. Names not found are stored as unknown fields.
                     if (tag == 0 && field != null)
                     {
-                        int num = Array.BinarySearch(GetRelayStateResp._getRelayStateRespFieldNames, field, StringComparer.Ordinal);
-                        if (num >= 0)
+                        int fieldOrdinal = Array.BinarySearch(GetRelayStateResp._getRelayStateRespFieldNames, field, StringComparer.Ordinal);
+                        if (fieldOrdinal >= 0)
                         {
-                            tag = GetRelayStateResp._getRelayStateRespFieldTags[num];
+                            tag = GetRelayStateResp._getRelayStateRespFieldTags[fieldOrdinal];
                         }
                         else
                         {
-                            if (builder == null)
+                            if (unknownFields == null)
                             {
                                 // Starts from the existing UnknownFields so that values kept
                                 // earlier are not lost.
-                                builder = UnknownFieldSet.CreateBuilder(UnknownFields);
+                                unknownFields = UnknownFieldSet.CreateBuilder(UnknownFields);
                             }
 
-                            ParseUnknownField(input, builder, extensionRegistry, tag, field);
+                            ParseUnknownField(input, unknownFields, extensionRegistry, tag, field);
                             continue;
                         }
                     }
@@ -542,44 +542,44 @@ namespace RX3000.ProtoBuf
                             // reading stops here.
                             if (WireFormat.IsEndGroupTag(tag))
                             {
-                                if (builder != null)
+                                if (unknownFields != null)
                                 {
-                                    UnknownFields = builder.Build();
+                                    UnknownFields = unknownFields.Build();
                                 }
 
                                 return this;
                             }
 
-                            if (builder == null)
+                            if (unknownFields == null)
                             {
-                                builder = UnknownFieldSet.CreateBuilder(UnknownFields);
+                                unknownFields = UnknownFieldSet.CreateBuilder(UnknownFields);
                             }
 
-                            ParseUnknownField(input, builder, extensionRegistry, tag, field);
+                            ParseUnknownField(input, unknownFields, extensionRegistry, tag, field);
                             break;
                         case 8u:
                             // The success flag from ReadUInt32 becomes the presence flag.
                             result.hasUid = input.ReadUInt32(ref result.uid_);
                             break;
                         case 16u:
-                            object obj;
+                            object unknown;
                             // ReadEnum returns true only when the number read is a RelayState
-                            // value. Otherwise it hands back the raw value in obj and leaves
+                            // value. Otherwise it hands back the raw value in unknown and leaves
                             // hasState as it was.
-                            if (input.ReadEnum(ref result.state_, out obj))
+                            if (input.ReadEnum(ref result.state_, out unknown))
                             {
                                 result.hasState = true;
                             }
-                            else if (obj is int)
+                            else if (unknown is int)
                             {
-                                if (builder == null)
+                                if (unknownFields == null)
                                 {
-                                    builder = UnknownFieldSet.CreateBuilder(UnknownFields);
+                                    unknownFields = UnknownFieldSet.CreateBuilder(UnknownFields);
                                 }
 
                                 // A number that is not a RelayState is kept as an unknown varint
                                 // for field 2, so WriteTo still emits it.
-                                builder.MergeVarintField(2, (ulong) (int) obj);
+                                unknownFields.MergeVarintField(2, (ulong) (int) unknown);
                             }
 
                             break;
@@ -587,9 +587,9 @@ namespace RX3000.ProtoBuf
                 }
 
                 // Unknown fields are replaced only if something was added during this parse.
-                if (builder != null)
+                if (unknownFields != null)
                 {
-                    UnknownFields = builder.Build();
+                    UnknownFields = unknownFields.Build();
                 }
 
                 return this;

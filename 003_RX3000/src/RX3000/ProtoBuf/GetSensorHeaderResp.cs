@@ -178,10 +178,10 @@ namespace RX3000.ProtoBuf
         {
             get
             {
-                int num = memoizedSerializedSize;
-                if (num != -1)
+                int size = memoizedSerializedSize;
+                if (size != -1)
                 {
-                    return num;
+                    return size;
                 }
 
                 return CalcSerializedSize();
@@ -195,26 +195,26 @@ namespace RX3000.ProtoBuf
         /// </summary>
         private int CalcSerializedSize()
         {
-            int num = memoizedSerializedSize;
-            if (num != -1)
+            int size = memoizedSerializedSize;
+            if (size != -1)
             {
-                return num;
+                return size;
             }
 
-            num = 0;
+            size = 0;
             if (hasUid)
             {
-                num += CodedOutputStream.ComputeUInt32Size(1, Uid);
+                size += CodedOutputStream.ComputeUInt32Size(1, Uid);
             }
 
             if (hasHeader)
             {
-                num += CodedOutputStream.ComputeBytesSize(2, Header);
+                size += CodedOutputStream.ComputeBytesSize(2, Header);
             }
 
-            num += UnknownFields.SerializedSize;
-            memoizedSerializedSize = num;
-            return num;
+            size += UnknownFields.SerializedSize;
+            memoizedSerializedSize = size;
+            return size;
         }
 
         public static GetSensorHeaderResp ParseFrom(ByteString data)
@@ -370,13 +370,13 @@ namespace RX3000.ProtoBuf
             {
                 if (resultIsReadOnly)
                 {
-                    GetSensorHeaderResp element = result;
+                    GetSensorHeaderResp original = result;
                     result = new GetSensorHeaderResp();
                     // The flag is cleared before MergeFrom runs. MergeFrom calls PrepareBuilder
                     // again, and with the flag still set that call would start the copy over and
                     // recurse without end.
                     resultIsReadOnly = false;
-                    MergeFrom(element);
+                    MergeFrom(original);
                 }
 
                 return result;
@@ -386,7 +386,7 @@ namespace RX3000.ProtoBuf
             {
                 get
                 {
-                    return ((AbstractMessageLite<GetSensorHeaderResp, Builder>) result).IsInitialized;
+                    return result.IsInitialized;
                 }
             }
 
@@ -504,7 +504,7 @@ namespace RX3000.ProtoBuf
             public override Builder MergeFrom(ICodedInputStream input, ExtensionRegistry extensionRegistry)
             {
                 PrepareBuilder();
-                UnknownFieldSet.Builder builder = null;
+                UnknownFieldSet.Builder unknownFields = null;
                 uint tag;
                 string field;
                 while (input.ReadTag(out tag, out field))
@@ -513,21 +513,21 @@ namespace RX3000.ProtoBuf
                     // tag by looking up the name. Names not found are kept as unknown fields.
                     if (tag == 0 && field != null)
                     {
-                        int num = Array.BinarySearch(GetSensorHeaderResp._getSensorHeaderRespFieldNames, field, StringComparer.Ordinal);
-                        if (num >= 0)
+                        int fieldOrdinal = Array.BinarySearch(GetSensorHeaderResp._getSensorHeaderRespFieldNames, field, StringComparer.Ordinal);
+                        if (fieldOrdinal >= 0)
                         {
-                            tag = GetSensorHeaderResp._getSensorHeaderRespFieldTags[num];
+                            tag = GetSensorHeaderResp._getSensorHeaderRespFieldTags[fieldOrdinal];
                         }
                         else
                         {
                             // Built from the current UnknownFields, so fields kept earlier are not
                             // lost when new ones are added.
-                            if (builder == null)
+                            if (unknownFields == null)
                             {
-                                builder = UnknownFieldSet.CreateBuilder(UnknownFields);
+                                unknownFields = UnknownFieldSet.CreateBuilder(UnknownFields);
                             }
 
-                            ParseUnknownField(input, builder, extensionRegistry, tag, field);
+                            ParseUnknownField(input, unknownFields, extensionRegistry, tag, field);
                             continue;
                         }
                     }
@@ -543,20 +543,20 @@ namespace RX3000.ProtoBuf
                             // Control returns to the caller without reading further.
                             if (WireFormat.IsEndGroupTag(tag))
                             {
-                                if (builder != null)
+                                if (unknownFields != null)
                                 {
-                                    UnknownFields = builder.Build();
+                                    UnknownFields = unknownFields.Build();
                                 }
 
                                 return this;
                             }
 
-                            if (builder == null)
+                            if (unknownFields == null)
                             {
-                                builder = UnknownFieldSet.CreateBuilder(UnknownFields);
+                                unknownFields = UnknownFieldSet.CreateBuilder(UnknownFields);
                             }
 
-                            ParseUnknownField(input, builder, extensionRegistry, tag, field);
+                            ParseUnknownField(input, unknownFields, extensionRegistry, tag, field);
                             break;
                         case 8u:
                             // ReadUInt32 returns whether a value was read, and that result becomes
@@ -573,9 +573,9 @@ namespace RX3000.ProtoBuf
 
                 // Unknown fields are written back only when something was added, so a message with
                 // no unknown fields keeps its existing set.
-                if (builder != null)
+                if (unknownFields != null)
                 {
-                    UnknownFields = builder.Build();
+                    UnknownFields = unknownFields.Build();
                 }
 
                 return this;
