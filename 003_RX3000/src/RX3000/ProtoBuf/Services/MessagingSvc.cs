@@ -41,8 +41,7 @@ namespace RX3000.ProtoBuf.Services {
         /// because there is no try/catch here.
         /// </summary>
         public string GetModulesInventoryString(IEnumerable<byte> messageBytes) {
-            MessageBlock messageBlock = _GetInventoryMessageBlock(messageBytes);
-            return messageBlock.ToString();
+            return _GetInventoryMessageBlock(messageBytes).ToString();
         }
         
         /// <summary>
@@ -52,16 +51,15 @@ namespace RX3000.ProtoBuf.Services {
         /// </summary>
         public IEnumerable<ModuleDto> GetModulesInventory(IEnumerable<byte> messageBytes) {
             try {
-                var result = _GetInventoryMessageBlock(messageBytes).ConfigList.
+                return _GetInventoryMessageBlock(messageBytes).ConfigList.
                     Where(configRecord => configRecord.Info.ComponentType == ComponentType.MODULE).
                     Select(configRecord => new {configRecord, moduleType = configRecord.Info.HasExtension(ModuleInfo.Module) ? configRecord.Info.GetExtension(ModuleInfo.Module).Type : ModuleType.ANALOG}).
-                    Select(@t => new ModuleDto {
-                        DeviceModuleType = @t.moduleType,
-                        DeviceModuleModelNumber = @t.configRecord.Info.ModelNumber.Trim(),
-                        DeviceModuleSerialNumber = @t.configRecord.Info.SerialNumber.Trim(),
-                        DeviceModuleStatus = @t.configRecord.Status
+                    Select(module => new ModuleDto {
+                        DeviceModuleType = module.moduleType,
+                        DeviceModuleModelNumber = module.configRecord.Info.ModelNumber.Trim(),
+                        DeviceModuleSerialNumber = module.configRecord.Info.SerialNumber.Trim(),
+                        DeviceModuleStatus = module.configRecord.Status
                     });
-                return result;
             } catch (Exception e) {
                 _logger.Error(Resources.ProtocolBufferError, e);
                 throw new Exception(Resources.ProtocolBufferError);
@@ -161,16 +159,16 @@ namespace RX3000.ProtoBuf.Services {
                 IEnumerable<ConfigDto> configDtos = messageBlock.ConfigList
                     .Where(configRecord => configRecord.Info.ComponentType == ComponentType.MODULE)
                     .Select(configRecord => new { configRecord, moduleType = configRecord.Info.HasExtension(ModuleInfo.Module) ? configRecord.Info.GetExtension(ModuleInfo.Module).Type : ModuleType.ANALOG })
-                    .Where(@t => @t.moduleType != ModuleType.ETHERNET_MODULE)
-                    .Where(@t => @t.moduleType != ModuleType.CELL_MODEM)
-                    .Where(@t => @t.moduleType != ModuleType.WIFI_MODULE)
-                    .Select(@t => new ConfigDto {
-                        uid = @t.configRecord.Uid,
-                        configVersion = @t.configRecord.ConfigVersion,
-                        componentModelNumber = @t.configRecord.Info.ModelNumber.Trim(),
-                        componentSerialNumber = @t.configRecord.Info.SerialNumber.Trim(),
-                        componentStatus = ConfigDto.getStatus(@t.configRecord.Status),
-                        time = new DateTime(2000, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(@t.configRecord.Time)
+                    .Where(module => module.moduleType != ModuleType.ETHERNET_MODULE)
+                    .Where(module => module.moduleType != ModuleType.CELL_MODEM)
+                    .Where(module => module.moduleType != ModuleType.WIFI_MODULE)
+                    .Select(module => new ConfigDto {
+                        uid = module.configRecord.Uid,
+                        configVersion = module.configRecord.ConfigVersion,
+                        componentModelNumber = module.configRecord.Info.ModelNumber.Trim(),
+                        componentSerialNumber = module.configRecord.Info.SerialNumber.Trim(),
+                        componentStatus = ConfigDto.getStatus(module.configRecord.Status),
+                        time = new DateTime(2000, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(module.configRecord.Time)
                     });
 
                 // Groups the records by uid. Within each uid, the SortedList orders them by
@@ -273,10 +271,9 @@ namespace RX3000.ProtoBuf.Services {
             extensionRegistry.Add(SensorInfo.Sensor);
             extensionRegistry.Add(SensorSettings.Sensor);
             extensionRegistry.Add(AnalogSensorSettings.Analog);
-            MessageBlock messageBlock = MessageBlock.CreateBuilder().
+            return MessageBlock.CreateBuilder().
                 MergeFrom(messageBytes.ToArray(), extensionRegistry).  
                 Build();
-            return messageBlock;
         }
 
         /// <summary>
@@ -334,7 +331,7 @@ namespace RX3000.ProtoBuf.Services {
                 return MessageBlock.CreateBuilder()
                     .AddCommand(Command.CreateBuilder()
                         .SetType(Command.Types.CommandType.GET_LATEST_MEASUREMENTS)
-                            .SetExtension(GetLatestMeasurementsCmd.GetLatestMeasurements, GetLatestMeasurementsCmd.CreateBuilder().AddUid((uint)_UID_BATTERY).Build()))
+                            .SetExtension(GetLatestMeasurementsCmd.GetLatestMeasurements, GetLatestMeasurementsCmd.CreateBuilder().AddUid(_UID_BATTERY).Build()))
                     .Build().ToByteArray();
             } catch (Exception e) {
                 _logger.Error(Resources.ProtocolBufferError, e);
@@ -431,7 +428,7 @@ namespace RX3000.ProtoBuf.Services {
         /// </summary>
         public BatteryDto GetBatteryInfo(IEnumerable<byte> messageBytes, short myPID, short rx2100pid) {
             try {
-                float data = (float)_GetBatteryMessageBlock(messageBytes).GetSensorData(0).GetUnsignedData(0);
+                float data = _GetBatteryMessageBlock(messageBytes).GetSensorData(0).GetUnsignedData(0);
                 double batt_voltage;
                 if (myPID == rx2100pid)
                 {
@@ -442,10 +439,9 @@ namespace RX3000.ProtoBuf.Services {
                     batt_voltage = data * _V_SUPPLY_SCALER;
                 }
 
-                var batteryInfo = new BatteryDto {
+                return new BatteryDto {
                     Voltage = batt_voltage
                 };
-                return batteryInfo;
             } catch (Exception e) {
                 _logger.Error(Resources.ProtocolBufferError, e);
                 throw new Exception(Resources.ProtocolBufferError);
@@ -457,8 +453,7 @@ namespace RX3000.ProtoBuf.Services {
         /// registry is used.
         /// </summary>
         public string GetBatteryInfoString(IEnumerable<byte> messageBytes) {
-            MessageBlock messageBlock = _GetBatteryMessageBlock(messageBytes);
-            return messageBlock.ToString();
+            return _GetBatteryMessageBlock(messageBytes).ToString();
         }
 
         /// <summary>
@@ -466,8 +461,7 @@ namespace RX3000.ProtoBuf.Services {
         /// GetBatteryInfo.
         /// </summary>
         private MessageBlock _GetBatteryMessageBlock(IEnumerable<byte> messageBytes) {
-            MessageBlock messageBlock = MessageBlock.CreateBuilder().MergeFrom(messageBytes.ToArray()).Build();
-            return messageBlock;
+            return MessageBlock.CreateBuilder().MergeFrom(messageBytes.ToArray()).Build();
         }
 
     }
