@@ -64,9 +64,9 @@ namespace RX3000.Tests
         [Fact]
         public void BootLoadErrorsGivesTheMessageOfAKnownCode()
         {
-            Assert.Equal(Core.Properties.Resources.BootloaderErrorSystemNotReady, BootLoadErrors.GetErrorMessage(HT_Commands.Get_SYSID, 0x81));
-            Assert.Equal(Core.Properties.Resources.BootloadErrorPICHardwareIDMismatch, BootLoadErrors.GetErrorMessage(HT_Commands.Close_HT_Sys, 0x02));
-            Assert.Equal(string.Empty, BootLoadErrors.GetErrorMessage(HT_Commands.Close_HT_Sys, 0x04));
+            Assert.Equal(Core.Properties.Resources.BootloaderErrorSystemNotReady, BootLoadErrors.GetErrorMessage(HT_Commands.Write_ARM_Flash, 0x81));
+            Assert.Equal(Core.Properties.Resources.BootloadErrorPICHardwareIDMismatch, BootLoadErrors.GetErrorMessage(HT_Commands.Write_PIC_Flash, 0x02));
+            Assert.Equal(string.Empty, BootLoadErrors.GetErrorMessage(HT_Commands.Write_PIC_Flash, 0x04));
         }
 
         private static string ReadReport(string path)
