@@ -1,5 +1,5 @@
 /*
- * The devlog report service; its members are in DevLogSvc.2.cs.
+ * The devlog report service; its members are in DevlogSvc.Report.cs.
  */
 using RX3000.Core.IoC;
 using System;
@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
-using System.Linq;
 
 namespace RX3000.Business.Services
 {
