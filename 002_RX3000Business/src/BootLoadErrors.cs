@@ -69,7 +69,7 @@ namespace RX3000.Business
             // null instead of throwing when nothing matches, and First takes the earliest entry.
             // Example: Write_ARM_Flash with 0x81 gives the system-not-ready message.
             var error = _errorMap[command]
-                .Where(t => t.Item1 == System.Convert.ToInt32(errorByte))
+                .Where(t => t.Item1 == errorByte)
                 .DefaultIfEmpty()
                 .First();
 
@@ -86,7 +86,7 @@ namespace RX3000.Business
         {
             _Initialize();
 
-            return _errorMap[command].Where(t => t.Item1 == System.Convert.ToInt32(errorByte)).Count() > 0;
+            return _errorMap[command].Where(t => t.Item1 == errorByte).Count() > 0;
         }
 
         private static void _Initialize()

@@ -102,7 +102,7 @@ namespace RX3000.Business.App
             int iOutPos = 0;
             for (i = 0; i < _COMMAND_BUFFER_SIZE; i++)
                 _ByLoggerCmdRawBuffer[i] = 0;
-            _ByLoggerCmdRawBuffer[iOutPos++] = 0xC0; // BOF
+            _ByLoggerCmdRawBuffer[iOutPos++] = _BOF_VALUE;
             _ByLoggerCmdRawBuffer[iOutPos++] = _COMM_BYTE_LOGGER;
             int iLenPos = iOutPos;
             _ByLoggerCmdRawBuffer[iOutPos++] = 0x00; // Length placeholder
@@ -361,23 +361,23 @@ namespace RX3000.Business.App
                         _SetupOSERCommand(command, OSERDataBuffer);
                     break;
                 case OSERCMD.CMD_READ_FLASH_PROGRAM:
-                    // In restart mode 1 the payload repeats 0x57, which is this command's own
-                    // code, then the low two address bytes, high byte first.
+                    // In restart mode 1 the payload repeats this command's own code, then the low
+                    // two address bytes, high byte first.
                     if (_RestartMode == 0)
                         _SetupOSERCommand(command, new byte[] { LoggerChannel });
                     else if (_RestartMode == 1)
-                        _SetupOSERCommand(command, new byte[] { 0x57, (byte)(ReadAddress >> 8 & 0xFF), (byte)(ReadAddress & 0xFF) });
+                        _SetupOSERCommand(command, new byte[] { (byte)OSERCMD.CMD_READ_FLASH_PROGRAM, (byte)(ReadAddress >> 8 & 0xFF), (byte)(ReadAddress & 0xFF) });
                     break;
                 case OSERCMD.CMD_RESTART:
                     _SetupOSERCommand(command, new byte[] { OSERDataBuffer[0] });
                     break;
                 case OSERCMD.CMD_WRITE_TO_OB_EE_ADDR:
-                    // 0x59 and 0x5A equal the codes of these two commands, so the code byte
-                    // appears twice in the frame.
-                    _SetupOSERCommand(command, new byte[] { 0x59, (byte)(ReadAddress >> 16 & 0xFF), (byte)(ReadAddress >> 8 & 0xFF), (byte)(ReadAddress & 0xFF), NumBytes });
+                    // The payload of these two commands starts with their own code, so the code
+                    // byte appears twice in the frame.
+                    _SetupOSERCommand(command, new byte[] { (byte)OSERCMD.CMD_WRITE_TO_OB_EE_ADDR, (byte)(ReadAddress >> 16 & 0xFF), (byte)(ReadAddress >> 8 & 0xFF), (byte)(ReadAddress & 0xFF), NumBytes });
                     break;
                 case OSERCMD.CMD_READ_OB_EE_AT_ADDR:
-                    _SetupOSERCommand(command, new byte[] { 0x5A, (byte)(ReadAddress >> 16 & 0xFF), (byte)(ReadAddress >> 8 & 0xFF), (byte)(ReadAddress & 0xFF), NumBytes });
+                    _SetupOSERCommand(command, new byte[] { (byte)OSERCMD.CMD_READ_OB_EE_AT_ADDR, (byte)(ReadAddress >> 16 & 0xFF), (byte)(ReadAddress >> 8 & 0xFF), (byte)(ReadAddress & 0xFF), NumBytes });
                     break;
                 case OSERCMD.CMD_SET_ALARM_PARAM:
                     // Channel 0 sends the 16-bit enable mask; channel 1 sends the channel with a
@@ -385,13 +385,13 @@ namespace RX3000.Business.App
                     // no frame.
                     if (LoggerChannel == 0)
                     {
-                        _SetupOSERCommand(command, new byte[] { 0x61, (byte)(AlarmEnable >> 8 & 0xFF), (byte)(AlarmEnable & 0xFF) });
+                        _SetupOSERCommand(command, new byte[] { (byte)OSERCMD.CMD_SET_ALARM_PARAM, (byte)(AlarmEnable >> 8 & 0xFF), (byte)(AlarmEnable & 0xFF) });
 
                         break;
                     }
                     if (LoggerChannel == 1)
                     {
-                        _SetupOSERCommand(command, new byte[] { 0x61, LoggerChannel, (byte)(AlarmMin >> 8 & 0xFF), (byte)(AlarmMin & 0xFF), (byte)(AlarmMax >> 8 & 0xFF), (byte)(AlarmMax & 0xFF) });
+                        _SetupOSERCommand(command, new byte[] { (byte)OSERCMD.CMD_SET_ALARM_PARAM, LoggerChannel, (byte)(AlarmMin >> 8 & 0xFF), (byte)(AlarmMin & 0xFF), (byte)(AlarmMax >> 8 & 0xFF), (byte)(AlarmMax & 0xFF) });
                     }
                     break;
             }
@@ -431,8 +431,7 @@ namespace RX3000.Business.App
             else
                 throw new ArgumentException("Invalid CRC");
 
-            OSERCMD lastCmd = _lastOSERCommand;
-            switch (lastCmd)
+            switch (_lastOSERCommand)
             {
                 case OSERCMD.CMD_GET_INFO:
                     _PICFirmwareRev = ByteInBuffer[4];

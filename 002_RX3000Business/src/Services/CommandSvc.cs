@@ -46,9 +46,9 @@ namespace RX3000.Business.Services
             var retval = new byte[576];
 
 
-            retval[0] = 0xc0; // HT_COMMAND_START
-            retval[1] = 0xfd; // HT_COMMAND_RESPONSE
-            retval[2] = unchecked(addrSVal); //AddrS 
+            retval[0] = (byte)HOBOtalk.HT_BOF1;
+            retval[1] = (byte)HOBOtalk.HT_BOF2;
+            retval[2] = addrSVal; //AddrS 
             retval[3] = addrDVal; // AddrD 
             // The length is stored big-endian. Byte 6 is the low byte of the sum of bytes 2 to 5;
             // for example, addresses 1 and 2 with a 3-byte payload give 1+2+0+3 = 6.
@@ -67,19 +67,19 @@ namespace RX3000.Business.Services
                 printAction?.Invoke($"\r\nHT_COMMAND:\r\n[0x{retval[0]:x2},0x{retval[1]:x2},0x{retval[2]:x2},0x{retval[3]:x2},0x{retval[4]:x2},0x{retval[5]:x2},0x{retval[6]:x2}]\r\nPAYLOAD:\r\n[0x{retval[7]:x2},0x{retval[8]:x2},0x{retval[9]:x2},0x{retval[10]:x2},0x{retval[11]:x2},0x{retval[12]:x2},0x{retval[13]:x2},0x{retval[14]:x2},0x{retval[15]:x2},0x{retval[16]:x2},0x{retval[17]:x2},0x{retval[18]:x2},0x{retval[19]:x2},0x{retval[20]:x2},0x{retval[21]:x2},0x{retval[22]:x2}...]\r\n", false);
 
             } 
-            var _crc = 0xffff;
+            var crc = 0xffff;
             // The CRC starts at 0xFFFF and is inverted afterwards. It covers byte 2 through the
-            // last payload byte, so the start and response bytes are excluded.
+            // last payload byte, so the two start bytes are excluded.
             for (int count = 2; count < (payloadLength + 7); count++)
             {
-                _crc = (_crc >> 8) ^ CRCUtils.FCSTAB[(_crc ^ retval[count]) & 0xff];
+                crc = (crc >> 8) ^ CRCUtils.FCSTAB[(crc ^ retval[count]) & 0xff];
             }
-            _crc = ~_crc;
+            crc = ~crc;
 
             // Stored low byte first, right after the payload; for example, a 3-byte payload puts
             // the CRC at indexes 10 and 11.
-            retval[payloadLength + 7] = unchecked((byte)(0xff & _crc));
-            retval[payloadLength + 8] = unchecked((byte)(_crc >> 8));
+            retval[payloadLength + 7] = unchecked((byte)(0xff & crc));
+            retval[payloadLength + 8] = unchecked((byte)(crc >> 8));
 
             return retval;
         }

@@ -74,8 +74,7 @@ namespace RX3000.Business.TransferFunctions
             string slopeString = Math.Abs(slope).ToString(CultureInfo.InvariantCulture);
             int decimalIndex = slopeString.IndexOf('.');
             if (decimalIndex < 0) return basePrec;
-            int newPath = basePrec + (slopeString.Length - decimalIndex - 1);
-            return newPath;
+            return basePrec + (slopeString.Length - decimalIndex - 1);
         } // calculateScaledTotalizablePrecision(...)
 
         /// <summary>

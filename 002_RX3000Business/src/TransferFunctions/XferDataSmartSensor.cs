@@ -193,7 +193,7 @@ namespace RX3000.Business.TransferFunctions
             int iSensorLen = byData.Length - 1;
 
             /* Beginning of the SmartSensor tag is the Sensor id TAG_SENSOR=0x27 */
-            if (byData[startIndex] != 0x27)
+            if (byData[startIndex] != TAG_SENSOR)
             {
                 // The header must open with TAG_SENSOR. startIndex counts decoded bytes, not hex
                 // characters.
@@ -495,7 +495,7 @@ namespace RX3000.Business.TransferFunctions
             // Only the first data byte counts, and the result is 0 when the tag is missing. A tag
             // that is present but has zero-length data leaves byNumSampleBitsTag empty, and
             // reading index 0 throws IndexOutOfRangeException.
-            byte NumSampleBits = (byte)0;
+            byte NumSampleBits = 0;
             int iTagIndx = XferDataSmartSensor.getTagIndex(XferDataSmartSensor.TAG_SAMPLE_BITS, byData, iIndex);
             if (iTagIndx > -1)
             {
@@ -545,7 +545,7 @@ namespace RX3000.Business.TransferFunctions
             // Only the first byte of the tag data is kept. It selects the preconverter case in the
             // smart sensor evaluator, where ids 1 to 4 are handled. The default of 0 for a missing
             // tag makes that evaluator return -1.
-            byte PreConverter = (byte)0;
+            byte PreConverter = 0;
             int iTagIndx = XferDataSmartSensor.getTagIndex(XferDataSmartSensor.TAG_PRECONVERTER, byData, iIndex);
             if (iTagIndx > -1)
             {

@@ -144,7 +144,7 @@ namespace RX3000.Business.TransferFunctions
         {
             // Both parameters must span exactly 8 bytes; otherwise -1 makes xferUnrounded return
             // 0.
-            if (xferDataSmartSensor.getParamBytes() != (byte)8)
+            if (xferDataSmartSensor.getParamBytes() != 8)
             {
                 return -1;
             }
@@ -165,7 +165,7 @@ namespace RX3000.Business.TransferFunctions
         private int LX02_TempC(double inValue)
         {
 
-            if(xferDataSmartSensor.getParamBytes() != (byte)8){
+            if(xferDataSmartSensor.getParamBytes() != 8){
 		        return -1;
 	        }
 
@@ -211,10 +211,10 @@ namespace RX3000.Business.TransferFunctions
             return Math.Round(value * (1 / nearest)) / (1 / nearest);
         }
 
-        public void setParameters(XferData XferData)
+        public void setParameters(XferData xferData)
         {
             // Throws InvalidCastException for any other XferData type.
-            xferDataSmartSensor = (XferDataSmartSensor)XferData;
+            xferDataSmartSensor = (XferDataSmartSensor)xferData;
         }
 
         public XferData getParameters()

@@ -13,9 +13,7 @@ namespace RX3000.Business.TransferFunctions
         public static TransferFunctionDTO GetDatabaseTransferFunction(SensorDto sensorInfo, string productCode, 
                                                                       List<TransferFunctionDTO> transferFunctionList, ref XferData xferData)
         {
-            TransferFunctionDTO retval = null;
-
-            return retval;
+            return null;
         }
 
 

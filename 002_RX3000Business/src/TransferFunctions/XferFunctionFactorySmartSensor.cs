@@ -20,10 +20,10 @@ namespace RX3000.Business.TransferFunctions
 
             foreach (TransferFunctionDTO transferFunction in transferFunctionList)
             {
-                // Only type id 1, the OBUS value, is parsed. The first record whose sub-sensor
+                // Only the OBUS type is parsed. The first record whose sub-sensor
                 // number equals the channel wins; with no match the method returns null and leaves
                 // xferData unchanged.
-                if (transferFunction.transfer_type_id == 1)
+                if (transferFunction.transfer_type_id == (int)XferFunctionFactory.TransferFunctionType.OBUS)
                 {
                     var xferDataSmartSensor = XferDataSmartSensor.Parse(transferFunction.transfer_function_values, 0);
 
